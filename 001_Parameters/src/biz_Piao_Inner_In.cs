@@ -1,0 +1,23 @@
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    /// <summary>
+    /// Holds no state. Creating it only runs the shared startup once.
+    /// </summary>
+    public class biz_Piao_Inner_In
+    {
+        public biz_Piao_Inner_In()
+        {
+        }
+
+        /// <summary>
+        /// Runs program.Startup() once per application domain.
+        /// </summary>
+        static biz_Piao_Inner_In()
+        {
+            program.Startup();
+        }
+
+    }
+}

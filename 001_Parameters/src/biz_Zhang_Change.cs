@@ -1,0 +1,22 @@
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    /// <summary>
+    /// Holds no state. Creating it only runs the shared startup once.
+    /// </summary>
+    public class biz_Zhang_Change
+    {
+        public biz_Zhang_Change()
+        {
+        }
+
+        /// <summary>
+        /// Runs program.Startup() once per application domain.
+        /// </summary>
+        static biz_Zhang_Change()
+        {
+            program.Startup();
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Data;
+using Parameters;
+using Frame.Database;
+using Frame.Class;
+using Frame.Functions;
+using Frame.Windows.Forms;
+
+namespace Parameters
+{
+    public class db_Picture : base_db
+    {
+        /// <summary>
+        /// Runs once before db_Picture is first used, selecting the OleDb connection mode.
+        /// </summary>
+        static db_Picture()
+        {
+            enum_数据连接 = enum_连接方式.OleDb;
+        }
+
+        /// <summary>
+        /// True marks an insert; the last two arguments are false and null.
+        /// </summary>
+        public bool InsertDb(o_Picture obj1)
+        {
+            return SaveDb(obj1, true, false, null);
+        }
+
+        public bool UpdateDb(o_Picture obj1)
+        {
+            return SaveDb(obj1, false, false, null);
+        }
+
+        /// <summary>
+        /// A null content is bound without a length; otherwise the byte count is passed, e.g. 2048
+        /// bytes gives 2048u. The result is always true.
+        /// </summary>
+        private bool SetParameterSqlite(IDbCommand cmd1, o_Picture obj1, byte[] content)
+        {
+            if (content == null)
+            {
+                base.SetParameter(cmd1, "p8_content", content);
+            }
+            else
+            {
+                base.SetParameter(cmd1, "p8_content", content, (uint)content.Length);
+            }
+
+            return true;
+        }
+        /// <summary>
+        /// Alias of InsertDb.
+        /// </summary>
+        public bool Insert(o_Picture obj1)
+        {
+            return this.InsertDb(obj1);
+        }
+        /// <summary>
+        /// Alias of UpdateDb.
+        /// </summary>
+        public bool Update(o_Picture obj1)
+        {
+            return this.UpdateDb(obj1);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace Stock
+{
+    public partial class FrmD_盘点机导入 : Frame.FrmBaseDialog
+    {
+        public FrmD_盘点机导入()
+        {
+            // Empty means no warehouse has been chosen for the counting-device import.
+            _libID = "";
+            InitializeComponent();
+        }
+
+        static FrmD_盘点机导入()
+        {
+            global::program.Startup();
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using Parameters;
+using Common;
+using Frame;
+using ItemsSetting;
+
+namespace ItemsSetting
+{
+    /// <summary>
+    /// Excel 导入商品资料
+    /// </summary>
+    public partial class Frm_LoadExcel_商品资料 : Frame.FrmBaseFrame
+    {
+        /// <summary>
+        /// Excel import form for goods.
+        /// </summary>
+        public Frm_LoadExcel_商品资料()
+        {
+            InitializeComponent();
+            // The subcategory column is shown only when at least one goods type exists. The count
+            // is read once, at construction, so types added later are not reflected until the form
+            // is reopened.
+            isShow小类 = (new db_GoodsType().SelectCount() > 0);
+
+        }
+        #region 0级 界面加载  ///////////////////////////////////////////////////////////////
+
+
+
+        #endregion
+        #region 1级 页面设置
+
+        /// <summary>
+        /// Refresh passes true and Load passes false to the same loader, so the flag is the only
+        /// difference between the two buttons.
+        /// </summary>
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            loadExcel数据(true);
+        }
+
+        private void btnLoad_Click(object sender, EventArgs e)
+        {
+            loadExcel数据(false);
+        }
+
+        //<End> 1级 页面设置
+        #endregion
+
+        #region 2级 单据操作  ///////////////////////////////////////////////////////////////
+        #region 初始化单据类
+         
+          
+        #endregion
+        #region 公用方法
+         
+         
+        #endregion
+
+        #endregion
+
+        #region 3级 数据校验 ///////////////////////////////////////////////////////////////////
+
+
+
+
+        #endregion
+        #region 4级 商品资料 数据保存  ////////////////////////////////////////////////////////////////////
+       
+
+        #endregion
+    }
+}
