@@ -66,6 +66,18 @@ namespace Parameters
                 setAll("供应商", "流转", "预付 [顾客或供应商]", true, "+-", "预收预付");
             }
         }
+        /// <summary>
+        /// 一次设定六个分类字段
+        /// </summary>
+        private void setAll(string str顾客或供应商, string str收入或支出, string str备注内容, bool bln资产金额取反, string str输入正负限制, string str付款记录来源)
+        {
+            顾客或供应商 = str顾客或供应商;
+            收入或支出 = str收入或支出;
+            备注内容 = str备注内容;
+            is资产金额取反 = bln资产金额取反;
+            输入正负限制 = str输入正负限制;
+            付款记录来源 = str付款记录来源;
+        }
         static FinanceRecordRule()
         {
             program.Startup();

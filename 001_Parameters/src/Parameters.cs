@@ -1207,7 +1207,7 @@ namespace Parameters
 					// name, for example "_商品ID" becomes "商品ID". Trim removes underscores at both
 					// ends only. A field without a property of the same name makes the whole copy
 					// fail.
-					if(!Frame.CommonX.SetControlProperty(outValue, fName.Trim('_'), objValue2))
+					if(!service_Manage.CommonX.SetControlProperty(outValue, fName.Trim('_'), objValue2))
 					{
 						
 						// One bad field stops the loop and returns default(T). The half-filled

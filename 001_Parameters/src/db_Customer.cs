@@ -16,5 +16,13 @@ namespace Parameters
         {
             return SelectCustomerByCond(cond, false);
         }
+
+        /// <summary>
+        /// 按条件查询顾客；is强制读取 只是传下来的标志，每次都从数据库读取。
+        /// </summary>
+        public DataSet SelectCustomerByCond(string cond, bool is强制读取)
+        {
+            return SelectByCond(cond);
+        }
     }
 }

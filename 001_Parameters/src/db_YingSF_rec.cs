@@ -23,5 +23,28 @@ namespace Parameters
         {
             return SelectYingShouByCond(str_CustomerID, IsShowAllPiao, false, strCond);
         }
+
+        /// <summary>
+        /// 供应商的入库票：只列仍有欠款的，IsShowAllPiao 时列全部，再按条件过滤。
+        /// </summary>
+        public DataSet SelectYingFuByCond(string str_SupplierID, bool IsShowAllPiao, bool is强制读取, string strCond)
+        {
+            return Select应收应付("Piao_In", "供应商ID", str_SupplierID, IsShowAllPiao, strCond);
+        }
+
+        /// <summary>
+        /// 顾客的销售票：只列仍有欠款的，IsShowAllPiao 时列全部，再按条件过滤。
+        /// </summary>
+        public DataSet SelectYingShouByCond(string str_CustomerID, bool IsShowAllPiao, bool is强制读取, string strCond)
+        {
+            return Select应收应付("Piao_Out", "顾客ID", str_CustomerID, IsShowAllPiao, strCond);
+        }
+
+        private DataSet Select应收应付(string table, string idField, string id, bool IsShowAllPiao, string strCond)
+        {
+            return Select("SELECT * FROM [" + table + "] WHERE [" + idField + "] = @p0"
+                + (IsShowAllPiao ? "" : " AND [欠款额] <> 0")
+                + (string.IsNullOrEmpty(strCond) ? "" : " AND (" + strCond + ")"), id);
+        }
     }
 }

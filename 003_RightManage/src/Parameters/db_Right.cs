@@ -74,7 +74,23 @@ namespace Parameters
         }
 
 
-   
+        /// <summary>
+        /// 操作员通过其角色拥有的权限；is强制读取 只是传下来的标志，每次都从数据库读取。
+        /// </summary>
+        public DataSet SelectOperatorRightByCond(string strOperator, string strCond, bool is强制读取)
+        {
+            return Select("SELECT DISTINCT r.* FROM [Right] r JOIN [RoleRight] rr ON rr.[权限ID] = r.[权限ID]"
+                + " JOIN [OperatorRole] o ON o.[roleID] = rr.[roleID] WHERE o.[操作员] = @p0"
+                + (string.IsNullOrEmpty(strCond) ? "" : " AND (" + strCond + ")"), strOperator);
+        }
+
+        /// <summary>
+        /// 按条件查询权限表，条件为空时返回全部
+        /// </summary>
+        private DataSet SelectMn(string strCond)
+        {
+            return SelectByCond(strCond);
+        }
         #endregion
     }
 }
