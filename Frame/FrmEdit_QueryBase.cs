@@ -56,6 +56,7 @@ namespace Frame
 
         protected override void OnLoad(EventArgs e)
         {
+            m_ToolBar.SendToBack();
             Load_AllFieldTo(m_cboFields);
             base.OnLoad(e);
         }

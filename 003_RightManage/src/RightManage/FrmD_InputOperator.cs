@@ -19,6 +19,10 @@ namespace RightManage
         /// Public field with 操作员 as its default value.
         /// </summary>
         public string   strSendModeID = "操作员";
+        /// <summary>
+        /// 本机使用数组的下标，-1 表示没有
+        /// </summary>
+        public int int_存在本机使用数组下标;
 
         #endregion
         #region  构造函数

@@ -26,6 +26,7 @@ namespace RightManage
                 return _ids;
             }
         }
+        string _ids;
         ArrayList _arrName;
         /// <summary>
         /// 构造器

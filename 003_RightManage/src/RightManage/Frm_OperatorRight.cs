@@ -14,6 +14,8 @@ namespace RightManage
 
         public Frm_OperatorRight()
         {
+            InitializeComponent();
+
             for (int i = 0; i < dataGridView1.Columns.Count; i++)
             {
                 dataGridView1.Columns[i].ReadOnly = false;
@@ -26,8 +28,6 @@ namespace RightManage
             dataGridView1.Columns["available"].ReadOnly = true;
             dataGridView1.Columns[0].ReadOnly = true;
 
-            InitializeComponent();
-
 
 
             // Hidden after InitializeComponent, so the designer's visibility setting does not take
@@ -36,6 +36,27 @@ namespace RightManage
           
         }
 
+
+        private void Frm_OperatorRight_Load(object sender, EventArgs e)
+        {
+            cmb操作员.DataSource = new Parameters.db_OperatorRole().Select("SELECT DISTINCT [操作员] FROM [OperatorRole] ORDER BY [操作员]").Tables[0];
+            cmb操作员.DisplayMember = "操作员";
+        }
+
+        /// <summary>
+        /// 列出所选操作员的权限；选中“菜单”时只列菜单权限
+        /// </summary>
+        private void OnEintityIfChanged()
+        {
+            Parameters.db_Right db = new Parameters.db_Right();
+            string op = cmb操作员.Text;
+            dataGridView1.DataSource = (m_radRightMenu.Checked ? db.SelectAllMenu(op) : db.SelectAllByOperator(op)).Tables[0];
+        }
+
+        private void cmb操作员_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            OnEintityIfChanged();
+        }
 
         private void m_radRightMenu_CheckedChanged(object sender, EventArgs e)
         {

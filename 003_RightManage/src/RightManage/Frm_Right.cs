@@ -13,15 +13,20 @@ namespace RightManage
     {
         public Frm_Right()
         {
+            InitializeComponent();
             for (int i = 0; i < dataGridView1.Columns.Count; i++)
             {
                 dataGridView1.Columns[i].ReadOnly = false;
             }
 
             dataGridView1.Columns["ID"].ReadOnly = true;
-            InitializeComponent();
 
           
+        }
+
+        private void Frm_Right_Load(object sender, System.EventArgs e)
+        {
+            dataGridView1.DataSource = new db_Right().SelectAll().Tables[0];
         }
 
         /// <summary>

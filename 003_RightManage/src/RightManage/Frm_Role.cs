@@ -17,6 +17,7 @@ namespace RightManage
 
         public Frm_Role()
         {
+            InitializeComponent();
 
             for (int i =0; i < dataGridView1.Columns.Count; i++)
             {
@@ -24,7 +25,6 @@ namespace RightManage
             }
 
             dataGridView1.Columns["roleID"].ReadOnly = true;
-            InitializeComponent();
             // With no logged-in user info, no buttons are hidden.
             if (Frame.Sys.GlobalObject.g_UserInfo != null)
             {
@@ -39,6 +39,11 @@ namespace RightManage
                     this.m_EditButton.Item.Visible = false ;
                 }
             }
+        }
+
+        private void Frm_Role_Load(object sender, EventArgs e)
+        {
+            dataGridView1.DataSource = new db_Role().SelectByCond(null).Tables[0];
         }
 
         private void 按人员查询ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -14,6 +14,7 @@ namespace RightManage
 
         public Frm_RoleRight()
         {
+            InitializeComponent();
 
             for (int i = 0; i < dataGridView1.Columns.Count; i++)
             {
@@ -27,13 +28,25 @@ namespace RightManage
             dataGridView1.Columns["权限名称"].ReadOnly = true;
             dataGridView1.Columns["available"].ReadOnly = true;
             dataGridView1.Columns["实体结构名称"].ReadOnly = true;
-            
-            InitializeComponent();
 
 
            
         }
 
-       
+        private void Frm_RoleRight_Load(object sender, System.EventArgs e)
+        {
+            cmb角色.DataSource = new db_Role().SelectByCond(null).Tables[0];
+            cmb角色.DisplayMember = "角色名称";
+            cmb角色.ValueMember = "roleID";
+        }
+
+        /// <summary>
+        /// 列出所选角色的权限
+        /// </summary>
+        private void cmb角色_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            dataGridView1.DataSource = _db.Select("SELECT r.* FROM [Right] r JOIN [RoleRight] rr ON rr.[权限ID] = r.[权限ID] WHERE rr.[roleID] = @p0",
+                cmb角色.SelectedValue).Tables[0];
+        }
     }
 }
