@@ -27,6 +27,96 @@ namespace Frame
             set { Text = value; }
         }
 
+        /// <summary>当前录入状态：“新增”或“修改”</summary>
+        public string str录入状态 = "新增";
+
+        /// <summary>窗体的主表格（第一个 DataGridView）</summary>
+        protected DataGridView dgv主表格
+        {
+            get { return 找表格(this); }
+        }
+
+        private static DataGridView 找表格(Control ctl)
+        {
+            foreach (Control child in ctl.Controls)
+            {
+                DataGridView dgv = child as DataGridView ?? 找表格(child);
+                if (dgv != null)
+                {
+                    return dgv;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 录入状态随主表格的当前行而定：已保存的行（第一列有值）为“修改”，否则为“新增”；
+        /// 删除按钮只在“修改”时可用，状态显示在 lbl录入状态
+        /// </summary>
+        protected void check录入状态()
+        {
+            DataGridViewRow row = dgv主表格.CurrentRow;
+            bool is已保存 = row != null && !row.IsNewRow && row.Cells[0].Value != null && !(row.Cells[0].Value is System.DBNull);
+            str录入状态 = is已保存 ? "修改" : "新增";
+            foreach (Control ctl in Controls.Find("btn删除", true))
+            {
+                ctl.Enabled = is已保存;
+            }
+            foreach (Control ctl in Controls.Find("lbl录入状态", true))
+            {
+                ctl.Text = str录入状态;
+            }
+        }
+
+        /// <summary>
+        /// 主表格每一行的“拼音码”列填入“名称”列的拼音首字母
+        /// </summary>
+        protected void check键入检索()
+        {
+            foreach (DataGridViewRow row in dgv主表格.Rows)
+            {
+                if (!row.IsNewRow)
+                {
+                    row.Cells["拼音码"].Value = get拼音码(System.Convert.ToString(row.Cells["名称"].Value));
+                }
+            }
+        }
+
+        /// <summary>GB2312 一级汉字各声母的起始区位码</summary>
+        private static readonly int[] 声母起点 = { 0xB0A1, 0xB0C5, 0xB2C1, 0xB4EE, 0xB6EA, 0xB7A2, 0xB8C1, 0xB9FE, 0xBBF7, 0xBFA6, 0xC0AC, 0xC2E8,
+            0xC4C3, 0xC5B6, 0xC5BE, 0xC6DA, 0xC8BB, 0xC8F6, 0xCBFA, 0xCDDA, 0xCEF4, 0xD1B9, 0xD4D1, 0xD7FA };
+        private const string 声母 = "ABCDEFGHJKLMNOPQRSTWXYZ";
+
+        /// <summary>
+        /// 拼音首字母：汉字按 GB2312 编码区段取声母，字母和数字转大写保留，其余略去
+        /// </summary>
+        public static string get拼音码(string str)
+        {
+            System.Text.Encoding gb = System.Text.Encoding.GetEncoding(936);
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in str ?? "")
+            {
+                if (c < 128)
+                {
+                    if (char.IsLetterOrDigit(c))
+                    {
+                        sb.Append(char.ToUpper(c));
+                    }
+                    continue;
+                }
+                byte[] b = gb.GetBytes(c.ToString());
+                int code = b.Length == 2 ? b[0] * 256 + b[1] : 0;
+                for (int i = 0; i < 声母.Length; i++)
+                {
+                    if (code >= 声母起点[i] && code < 声母起点[i + 1])
+                    {
+                        sb.Append(声母[i]);
+                    }
+                }
+            }
+            return sb.ToString();
+        }
+
         /// <summary>
         /// 窗体及其全部子控件启用双缓存
         /// </summary>

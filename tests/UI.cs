@@ -62,7 +62,7 @@ namespace Program.Tests
             Exception error = null;
             timer.Tick += (s, e) =>
             {
-                T dlg = Application.OpenForms.OfType<T>().LastOrDefault();
+                T dlg = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Modal);
                 if (dlg == null || !dlg.Visible)
                 {
                     return;

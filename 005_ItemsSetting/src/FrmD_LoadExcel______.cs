@@ -10,6 +10,13 @@ namespace ItemsSetting
          /// Import dedup dialog defaults: no fields chosen, pinyin codes generated automatically,
          /// and a query count of 160.
          /// </summary>
+         /// <summary>防重复的字段列表</summary>
+         public string _str_字段列表;
+         /// <summary>是否自动生成拼音码</summary>
+         public bool _Is_自动生成拼音码;
+         /// <summary>查询数量</summary>
+         public int _int_查询数量;
+
          public FrmD_LoadExcel_防重复字段()
         {
             _str_字段列表 = "";

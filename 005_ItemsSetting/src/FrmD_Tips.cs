@@ -9,10 +9,18 @@ namespace ItemsSetting
         /// <summary>
         /// The tip text starts empty, not null.
         /// </summary>
+        /// <summary>提示文字</summary>
+        public string _TipText;
+
         public FrmD_Tips()
         {
             _TipText = "";
             InitializeComponent();
+        }
+
+        private void FrmD_Tips_Load(object sender, System.EventArgs e)
+        {
+            lblTip.Text = _TipText;
         }
 
     }

@@ -16,6 +16,16 @@ namespace ItemsSetting
             InitializeComponent();           
         }
         #region 0级 界面加载  ///////////////////////////////////////////////////////////////
+        private void FrmI_员工管理_Load(object sender, EventArgs e)
+        {
+            combo角色.Items.Add("全部");
+            foreach (System.Data.DataRow row in new db_Employee().Select("SELECT DISTINCT [职务] FROM [Employee] ORDER BY [职务]").Tables[0].Rows)
+            {
+                combo角色.Items.Add(row["职务"]);
+            }
+            combo角色.SelectedIndex = 0;
+            combo状态.SelectedIndex = 0;
+        }
         #endregion
         #region 1级 页面设置
         /// <summary>
@@ -78,7 +88,30 @@ namespace ItemsSetting
         #region 初始化单据类
           
         #endregion
-        #region 公用方法         
+        #region 公用方法
+        /// <summary>
+        /// 按职务、姓名或电话、所选管理权过滤员工（显示全部时不过滤），并显示人数
+        /// </summary>
+        private void setListViewAndcount()
+        {
+            string sql = "SELECT * FROM [Employee] WHERE 1 = 1";
+            if (!chk显示全部.Checked)
+            {
+                sql += (combo角色.SelectedIndex > 0 ? " AND [职务] = @p0" : "")
+                    + " AND ([姓名] LIKE @p1 OR [联系电话] LIKE @p1)"
+                    + (combo状态.SelectedIndex > 0 ? " AND [" + combo状态.Text + "] = 1" : "");
+            }
+            dgv明细.DataSource = new db_Employee().Select(sql, combo角色.Text, "%" + txt查询.Text + "%").Tables[0];
+            lbl人数.Text = "共 " + dgv明细.Rows.Count + " 人";
+        }
+
+        /// <summary>
+        /// 显示选中的人数
+        /// </summary>
+        private void check选中状态()
+        {
+            lbl选中.Text = "选中 " + dgv明细.SelectedRows.Count + " 人";
+        }
         #endregion
 
         #endregion

@@ -25,6 +25,11 @@ namespace ItemsSetting
             InitializeComponent();
         }
         #region 0级 界面加载  ///////////////////////////////////////////////////////////////
+        private void Frm_JingYing_Load(object sender, EventArgs e)
+        {
+            dgv经营录入.DataSource = new db_Finance_JingYing().SelectByCond(null).Tables[0];
+            check录入状态();
+        }
         #endregion
         #region 1级 页面设置
         /// <summary>

@@ -23,7 +23,10 @@ namespace ItemsSetting
             InitializeComponent();
         }
         #region 0级 界面加载  ///////////////////////////////////////////////////////////////
-       
+        private void Frm_Lib_Load(object sender, EventArgs e)
+        {
+            refreshlist();
+        }
         #endregion
         #region 1级 页面设置
 
@@ -63,7 +66,14 @@ namespace ItemsSetting
          
         #endregion
         #region 公用方法
-         
+        /// <summary>
+        /// 重新读取仓库列表
+        /// </summary>
+        private void refreshlist()
+        {
+            dgv明细.DataSource = new db_Lib().SelectByCond(null).Tables[0];
+            check录入状态();
+        }
         #endregion
 
         #endregion
@@ -77,6 +87,18 @@ namespace ItemsSetting
 
         #endregion
         #region 4级 数据保存  ////////////////////////////////////////////////////////////////////
+        /// <summary>
+        /// 保存例程；false 为删除：确认后删除选中的已保存仓库
+        /// </summary>
+        private void btnSave(bool is保存)
+        {
+            if (!is保存 && str录入状态 == "修改"
+                && MessageBox.Show("确定删除仓库“" + dgv明细.CurrentRow.Cells["仓库名称"].Value + "”吗？", _dlbTitle, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                new db_Lib().Execute("DELETE FROM [Lib] WHERE [仓库ID] = @p0", dgv明细.CurrentRow.Cells["仓库ID"].Value);
+                refreshlist();
+            }
+        }
         #endregion
     }
 }

@@ -18,6 +18,13 @@ namespace ItemsSetting
         /// Log management form. The connection string starts empty and _is_Load is true during
         /// construction.
         /// </summary>
+        /// <summary>连接字符串</summary>
+        private string strCon;
+        /// <summary>是否在加载中</summary>
+        private bool _is_Load;
+        /// <summary>日期改变后是否自动查询</summary>
+        public bool blnAutoSearch;
+
         public Frm_LogManage()
         {
             

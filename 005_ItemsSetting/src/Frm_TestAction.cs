@@ -15,6 +15,11 @@ namespace ItemsSetting
         /// The static constructor runs once per process, so Sql_Log with an initial capacity of 51
         /// is shared by every instance of this form.
         /// </summary>
+        /// <summary>执行过的 SQL 日志</summary>
+        public static ArrayList Sql_Log;
+        /// <summary>测试用的数据库连接（锁表用）</summary>
+        private System.Data.Common.DbConnection _conn;
+
         static Frm_TestAction()
         {
             Sql_Log = new ArrayList(51);
@@ -75,8 +80,42 @@ namespace ItemsSetting
          
         #endregion
         #region 公用方法
-         
-         
+        /// <summary>
+        /// 打开程序的数据库，并报告
+        /// </summary>
+        private void IniSQL数据库()
+        {
+            _conn = Frame.Database.base_db.GetConnection();
+            lbl状态.Text = "数据库已连接：" + _conn.DataSource;
+        }
+
+        /// <summary>
+        /// 在这个连接上开始写事务，锁住库存表
+        /// </summary>
+        private void 先锁定相关表表()
+        {
+            System.Data.Common.DbCommand cmd = _conn.CreateCommand();
+            cmd.CommandText = "BEGIN IMMEDIATE; UPDATE [NowLib] SET [数量] = [数量] WHERE 1 = 0";
+            cmd.ExecuteNonQuery();
+            lbl状态.Text += "，库存表已锁定";
+        }
+
+        /// <summary>
+        /// 通过 FM100 写卡器写卡
+        /// </summary>
+        private void FM100Write()
+        {
+            FM100.Writer.WriteCard(txt卡号.Text);
+            lbl状态.Text = "已写卡：" + txt卡号.Text;
+        }
+
+        private void Frm_TestAction_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (_conn != null)
+            {
+                _conn.Dispose();
+            }
+        }
         #endregion
 
         #endregion

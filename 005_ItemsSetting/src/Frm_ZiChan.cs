@@ -50,6 +50,11 @@ namespace ItemsSetting
 
 //<Start> <Custom_Event>    \\\
         #region APP_自定义事件
+        private void Frm_ZiChan_Load(object sender, EventArgs e)
+        {
+            dgv经营录入.DataSource = new db_Finance_ZiChan().SelectByCond(null).Tables[0];
+            check录入状态();
+        }
 
         #endregion
 //<End> <Custom_Event>

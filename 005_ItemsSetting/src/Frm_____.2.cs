@@ -24,9 +24,35 @@ namespace ItemsSetting
            
         }
         #region 0级
-         
+        private void Frm_提成设置_Load(object sender, EventArgs e)
+        {
+            cmb员工.DisplayMember = "姓名";
+            cmb员工.DataSource = new db_Employee().SelectByCond(null).Tables[0];
+            System.Data.DataTable types = new db_GoodsType().Select("SELECT * FROM [GoodsType] ORDER BY [序号]").Tables[0];
+            add类别节点(tree绩效标准.Nodes, types, 0);
+        }
 
+        private static void add类别节点(TreeNodeCollection nodes, System.Data.DataTable types, int 上级ID)
+        {
+            foreach (System.Data.DataRow row in types.Select("上级ID = " + 上级ID))
+            {
+                TreeNode node = nodes.Add(row["名称"].ToString());
+                node.Tag = row["分类ID"];
+                add类别节点(node.Nodes, types, System.Convert.ToInt32(row["分类ID"]));
+            }
+        }
 
+        /// <summary>
+        /// 显示所选员工的提成比例，以及所选类别下商品的提成设置
+        /// </summary>
+        private void set提成绩效()
+        {
+            System.Data.DataRowView 员工 = cmb员工.SelectedItem as System.Data.DataRowView;
+            lbl提成比例.Text = 员工 == null ? "" : "提成比例：" + 员工["提成比例"];
+            object 分类ID = tree绩效标准.SelectedNode == null ? -1 : tree绩效标准.SelectedNode.Tag;
+            dgv提成.DataSource = new db_TiCheng_Setting().Select("SELECT g.[品名], t.* FROM [TiCheng_Setting] t JOIN [Goods] g ON g.[商品ID] = t.[商品ID]"
+                + " WHERE g.[分类1ID] = @p0 OR g.[分类2ID] = @p0", 分类ID).Tables[0];
+        }
         #endregion
 
         #region 1级 页面设置

@@ -10,3 +10,9 @@ CREATE TABLE [Right] ([权限ID] INTEGER PRIMARY KEY AUTOINCREMENT, [权限类�
 CREATE TABLE [Role] ([roleID] INTEGER PRIMARY KEY AUTOINCREMENT, [角色名称] TEXT, [备注] TEXT);
 CREATE TABLE [RoleRight] ([roleID] INTEGER, [权限ID] INTEGER);
 CREATE TABLE [OperatorRole] ([操作员] TEXT, [roleID] INTEGER);
+CREATE TABLE [Lib] ([仓库ID] INTEGER PRIMARY KEY AUTOINCREMENT, [仓库名称] TEXT, [图片编号] TEXT, [备注] TEXT);
+CREATE TABLE [Finance_JingYing] ([经营分类ID] INTEGER PRIMARY KEY AUTOINCREMENT, [收入或支出] TEXT, [名称] TEXT, [备注] TEXT, [付款默认] INTEGER, [系统字段] TEXT, [是否统计为费用] TEXT);
+CREATE TABLE [Finance_ZiChan] ([资产分类ID] INTEGER PRIMARY KEY AUTOINCREMENT, [资产类别] TEXT, [名称] TEXT, [金额] DECIMAL, [图片编号] TEXT, [备注] TEXT);
+CREATE TABLE [Employee] ([员工ID] INTEGER PRIMARY KEY AUTOINCREMENT, [姓名] TEXT, [性别] TEXT, [职务] TEXT, [身份证号] TEXT, [联系电话] TEXT, [住址] TEXT, [出生日期] DATETIME, [采购管理权] INTEGER, [销售管理权] INTEGER, [库存管理权] INTEGER, [提成比例] DECIMAL, [备注] TEXT);
+CREATE TABLE [TiCheng_Setting] ([商品ID] INTEGER, [百分比提成] DECIMAL, [单品提成] DECIMAL, [备注] TEXT);
+CREATE TABLE [NowLib] ([库存ID] INTEGER PRIMARY KEY AUTOINCREMENT, [商品ID] INTEGER, [仓库ID] INTEGER, [批号] TEXT, [进价] DECIMAL, [数量] DECIMAL, [入库日期] DATETIME, [销完日期] DATETIME, [备注] TEXT, [副数量] DECIMAL, [序列号] TEXT, [有效期] DATETIME, [供应商ID] INTEGER);

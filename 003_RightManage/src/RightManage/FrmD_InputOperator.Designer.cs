@@ -10,27 +10,15 @@ namespace RightManage
             this.lbl操作员 = new System.Windows.Forms.Label();
             this.txt操作员 = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
-            // 
-            // lbl操作员
-            // 
             this.lbl操作员.Name = "lbl操作员";
             this.lbl操作员.Text = "操作员";
             this.lbl操作员.AutoSize = true;
-            // 
-            // txt操作员
-            // 
             this.txt操作员.Name = "txt操作员";
             this.txt操作员.Width = 160;
-            // 
-            // pnl工具
-            // 
             this.pnl工具 = new System.Windows.Forms.FlowLayoutPanel();
             this.pnl工具.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnl工具.AutoSize = true;
             this.pnl工具.Controls.AddRange(new System.Windows.Forms.Control[] { this.lbl操作员, this.txt操作员 });
-            // 
-            // FrmD_InputOperator
-            // 
             this.ClientSize = new System.Drawing.Size(300, 110);
             this.Controls.Add(this.pnl工具);
             this.Text = "操作员";

@@ -9,22 +9,13 @@ namespace RightManage
         {
             this.btnClose = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            // 
-            // btnClose
-            // 
             this.btnClose.Name = "btnClose";
             this.btnClose.Text = "关闭";
             this.btnClose.Click += new System.EventHandler(this.Close_Click);
-            // 
-            // pnl工具
-            // 
             this.pnl工具 = new System.Windows.Forms.FlowLayoutPanel();
             this.pnl工具.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnl工具.AutoSize = true;
             this.pnl工具.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnClose });
-            // 
-            // FrmD_关联功能ID
-            // 
             this.ClientSize = new System.Drawing.Size(300, 110);
             this.Controls.Add(this.pnl工具);
             this.Text = "关联功能ID";

@@ -17,46 +17,25 @@ namespace RightManage
             this.选择 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.操作员 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SuspendLayout();
-            // 
-            // txtQuery
-            // 
             this.txtQuery.Name = "txtQuery";
             this.txtQuery.Width = 150;
-            // 
-            // linkQuery
-            // 
             this.linkQuery.Name = "linkQuery";
             this.linkQuery.Text = "模糊查询";
             this.linkQuery.AutoSize = true;
             this.linkQuery.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkQuery_LinkClicked);
-            // 
-            // linkIQuery
-            // 
             this.linkIQuery.Name = "linkIQuery";
             this.linkIQuery.Text = "精确查询";
             this.linkIQuery.AutoSize = true;
             this.linkIQuery.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkIQuery_LinkClicked);
-            // 
-            // linkEditItem
-            // 
             this.linkEditItem.Name = "linkEditItem";
             this.linkEditItem.Text = "编辑";
             this.linkEditItem.AutoSize = true;
             this.linkEditItem.Click += new System.EventHandler(this.linkEditItem_Click);
-            // 
-            // lbl计数
-            // 
             this.lbl计数.Name = "lbl计数";
             this.lbl计数.Text = "";
             this.lbl计数.AutoSize = true;
-            // 
-            // listView选中
-            // 
             this.listView选中.Name = "listView选中";
             this.listView选中.View = System.Windows.Forms.View.List;
-            // 
-            // dataGridView1
-            // 
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.AllowUserToAddRows = false;
@@ -70,16 +49,10 @@ namespace RightManage
             this.dataGridView1.CurrentCellDirtyStateChanged += new System.EventHandler(this.dataGridView1_CurrentCellDirtyStateChanged);
             this.dataGridView1.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellValueChanged);
             this.dataGridView1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
-            // 
-            // pnl工具
-            // 
             this.pnl工具 = new System.Windows.Forms.FlowLayoutPanel();
             this.pnl工具.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnl工具.AutoSize = true;
             this.pnl工具.Controls.AddRange(new System.Windows.Forms.Control[] { this.txtQuery, this.linkQuery, this.linkIQuery, this.linkEditItem, this.lbl计数 });
-            // 
-            // FrmQ_Operator
-            // 
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.listView选中.Dock = System.Windows.Forms.DockStyle.Left;
             this.listView选中.Width = 260;

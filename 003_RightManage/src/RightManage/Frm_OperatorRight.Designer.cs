@@ -19,44 +19,23 @@ namespace RightManage
             this.权限名称 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.available = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SuspendLayout();
-            // 
-            // cmb操作员
-            // 
             this.cmb操作员.Name = "cmb操作员";
             this.cmb操作员.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb操作员.Width = 150;
             this.cmb操作员.SelectedIndexChanged += new System.EventHandler(this.cmb操作员_SelectedIndexChanged);
-            // 
-            // m_radRightAll
-            // 
             this.m_radRightAll.Name = "m_radRightAll";
             this.m_radRightAll.Text = "全部";
             this.m_radRightAll.Checked = true;
             this.m_radRightAll.AutoSize = true;
-            // 
-            // m_radRightMenu
-            // 
             this.m_radRightMenu.Name = "m_radRightMenu";
             this.m_radRightMenu.Text = "菜单";
             this.m_radRightMenu.AutoSize = true;
             this.m_radRightMenu.CheckedChanged += new System.EventHandler(this.m_radRightMenu_CheckedChanged);
-            // 
-            // button1
-            // 
             this.button1.Name = "button1";
             this.button1.Text = "保存";
-            // 
-            // contextMenuStrip1
-            // 
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.菜单ToolStripMenuItem });
-            // 
-            // 菜单ToolStripMenuItem
-            // 
             this.菜单ToolStripMenuItem.Text = "菜单";
             this.菜单ToolStripMenuItem.Click += new System.EventHandler(this.菜单ToolStripMenuItem_Click);
-            // 
-            // dataGridView1
-            // 
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.AllowUserToAddRows = false;
@@ -74,16 +53,10 @@ namespace RightManage
             this.available.HeaderText = "available";
             this.available.DataPropertyName = "available";
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.权限ID, this.权限类别, this.权限名称, this.available });
-            // 
-            // pnl工具
-            // 
             this.pnl工具 = new System.Windows.Forms.FlowLayoutPanel();
             this.pnl工具.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnl工具.AutoSize = true;
             this.pnl工具.Controls.AddRange(new System.Windows.Forms.Control[] { this.cmb操作员, this.m_radRightAll, this.m_radRightMenu, this.button1 });
-            // 
-            // Frm_OperatorRight
-            // 
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.dataGridView1);

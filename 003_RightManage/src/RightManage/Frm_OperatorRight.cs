@@ -39,8 +39,8 @@ namespace RightManage
 
         private void Frm_OperatorRight_Load(object sender, EventArgs e)
         {
-            cmb操作员.DataSource = new Parameters.db_OperatorRole().Select("SELECT DISTINCT [操作员] FROM [OperatorRole] ORDER BY [操作员]").Tables[0];
             cmb操作员.DisplayMember = "操作员";
+            cmb操作员.DataSource = new Parameters.db_OperatorRole().Select("SELECT DISTINCT [操作员] FROM [OperatorRole] ORDER BY [操作员]").Tables[0];
         }
 
         /// <summary>

@@ -15,16 +15,10 @@ namespace RightManage
             this.实体结构名称 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.available = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SuspendLayout();
-            // 
-            // m_treeViewJing
-            // 
             this.m_treeViewJing.Name = "m_treeViewJing";
             this.m_treeViewJing.AllowDrop = true;
             this.m_treeViewJing.DragEnter += new System.Windows.Forms.DragEventHandler(this.m_treeViewJing_DragEnter);
             this.m_treeViewJing.DragDrop += new System.Windows.Forms.DragEventHandler(this.m_treeViewJing_DragDrop);
-            // 
-            // dataGridView1
-            // 
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.AllowUserToAddRows = false;
@@ -44,9 +38,6 @@ namespace RightManage
             this.available.HeaderText = "available";
             this.available.DataPropertyName = "available";
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.ID, this.权限类别, this.权限名称, this.实体结构名称, this.available });
-            // 
-            // Frm_Right
-            // 
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.m_treeViewJing.Dock = System.Windows.Forms.DockStyle.Left;
             this.m_treeViewJing.Width = 260;

@@ -14,18 +14,9 @@ namespace RightManage
             this.角色名称 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.备注 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SuspendLayout();
-            // 
-            // contextMenuStrip1
-            // 
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.按人员查询ToolStripMenuItem });
-            // 
-            // 按人员查询ToolStripMenuItem
-            // 
             this.按人员查询ToolStripMenuItem.Text = "按人员查询";
             this.按人员查询ToolStripMenuItem.Click += new System.EventHandler(this.按人员查询ToolStripMenuItem_Click);
-            // 
-            // dataGridView1
-            // 
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.AllowUserToAddRows = false;
@@ -40,9 +31,6 @@ namespace RightManage
             this.备注.HeaderText = "备注";
             this.备注.DataPropertyName = "备注";
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.roleID, this.角色名称, this.备注 });
-            // 
-            // Frm_Role
-            // 
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.dataGridView1);

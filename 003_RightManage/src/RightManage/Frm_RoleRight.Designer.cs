@@ -15,16 +15,10 @@ namespace RightManage
             this.实体结构名称 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.available = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SuspendLayout();
-            // 
-            // cmb角色
-            // 
             this.cmb角色.Name = "cmb角色";
             this.cmb角色.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb角色.Width = 150;
             this.cmb角色.SelectedIndexChanged += new System.EventHandler(this.cmb角色_SelectedIndexChanged);
-            // 
-            // dataGridView1
-            // 
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.AllowUserToAddRows = false;
@@ -44,16 +38,10 @@ namespace RightManage
             this.available.HeaderText = "available";
             this.available.DataPropertyName = "available";
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.权限ID, this.权限类别, this.权限名称, this.实体结构名称, this.available });
-            // 
-            // pnl工具
-            // 
             this.pnl工具 = new System.Windows.Forms.FlowLayoutPanel();
             this.pnl工具.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnl工具.AutoSize = true;
             this.pnl工具.Controls.AddRange(new System.Windows.Forms.Control[] { this.cmb角色 });
-            // 
-            // Frm_RoleRight
-            // 
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.dataGridView1);

@@ -35,9 +35,9 @@ namespace RightManage
 
         private void Frm_RoleRight_Load(object sender, System.EventArgs e)
         {
-            cmb角色.DataSource = new db_Role().SelectByCond(null).Tables[0];
             cmb角色.DisplayMember = "角色名称";
             cmb角色.ValueMember = "roleID";
+            cmb角色.DataSource = new db_Role().SelectByCond(null).Tables[0];
         }
 
         /// <summary>
