@@ -82,6 +82,25 @@ namespace Frame
             }
         }
 
+        /// <summary>
+        /// 商品类别树：按上级ID逐层加入，节点的 Tag 为分类ID
+        /// </summary>
+        protected static void Load_类别树(TreeView tree)
+        {
+            tree.Nodes.Clear();
+            Load_类别树(tree.Nodes, new Parameters.db_GoodsType().Select("SELECT * FROM [GoodsType] ORDER BY [序号]").Tables[0], 0);
+        }
+
+        private static void Load_类别树(TreeNodeCollection nodes, System.Data.DataTable types, int 上级ID)
+        {
+            foreach (System.Data.DataRow row in types.Select("上级ID = " + 上级ID))
+            {
+                TreeNode node = nodes.Add(row["名称"].ToString());
+                node.Tag = row["分类ID"];
+                Load_类别树(node.Nodes, types, System.Convert.ToInt32(row["分类ID"]));
+            }
+        }
+
         /// <summary>GB2312 一级汉字各声母的起始区位码</summary>
         private static readonly int[] 声母起点 = { 0xB0A1, 0xB0C5, 0xB2C1, 0xB4EE, 0xB6EA, 0xB7A2, 0xB8C1, 0xB9FE, 0xBBF7, 0xBFA6, 0xC0AC, 0xC2E8,
             0xC4C3, 0xC5B6, 0xC5BE, 0xC6DA, 0xC8BB, 0xC8F6, 0xCBFA, 0xCDDA, 0xCEF4, 0xD1B9, 0xD4D1, 0xD7FA };

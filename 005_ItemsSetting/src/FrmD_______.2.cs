@@ -16,6 +16,13 @@ namespace ItemsSetting
         /// SMS send-progress dialog. Collections start empty so sending with no numbers iterates
         /// nothing.
         /// </summary>
+        /// <summary>要发送的手机号</summary>
+        public List<string> list_手机号;
+        /// <summary>短信发送</summary>
+        private SendMessage send;
+        /// <summary>短信模板</summary>
+        public Dictionary<string, string> dic_json模板;
+
         public FrmD_短信发送进度()
         {
             list_手机号 = new List<string>();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Common;
 using Frame;
@@ -18,6 +19,11 @@ namespace ItemsSetting
         /// The list and the number string start empty, not null, so counting works before any
         /// selection.
         /// </summary>
+        /// <summary>会员顾客的手机号</summary>
+        public List<string> _array_会员顾客;
+        /// <summary>输入的手机号（逗号、分号、空白或换行分隔）</summary>
+        public string _str_手机号s;
+
         public FrmD_选择手机号码()
         {
             _array_会员顾客 = new List<string>();
@@ -31,6 +37,19 @@ namespace ItemsSetting
        private void chk手机号清理_CheckedChanged(object sender, EventArgs e)
         {
            set统计手机个数();
+        }
+
+        /// <summary>
+        /// 统计手机号个数；清理时只计有效且不重复的手机号
+        /// </summary>
+        private void set统计手机个数()
+        {
+            List<string> all = new List<string>(_array_会员顾客);
+            all.AddRange(_str_手机号s.Split(new[] { ',', '，', ';', '；', ' ', '\r', '\n', '\t' }, StringSplitOptions.RemoveEmptyEntries));
+            int n = chk手机号清理.Checked
+                ? all.Select(s => s.Trim()).Where(s => System.Text.RegularExpressions.Regex.IsMatch(s, "^1[3-9][0-9]{9}$")).Distinct().Count()
+                : all.Count;
+            lbl个数.Text = "共 " + n + " 个手机号";
         }
     }
 }

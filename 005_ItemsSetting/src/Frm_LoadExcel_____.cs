@@ -55,8 +55,37 @@ namespace ItemsSetting
           
         #endregion
         #region 公用方法
-         
-         
+        /// <summary>是否显示小类列</summary>
+        private bool isShow小类;
+        /// <summary>读入的 Excel 文件</summary>
+        private string str文件 = "";
+
+        /// <summary>
+        /// 读入 Excel 文件到表格；不是刷新时先选择文件，刷新时重读同一文件
+        /// </summary>
+        private void loadExcel数据(bool is刷新)
+        {
+            if (!is刷新)
+            {
+                using (OpenFileDialog dlg = new OpenFileDialog { Filter = "Excel 文件|*.xls;*.xlsx" })
+                {
+                    if (dlg.ShowDialog(this) != DialogResult.OK)
+                    {
+                        return;
+                    }
+                    str文件 = dlg.FileName;
+                }
+            }
+            if (str文件 == "")
+            {
+                return;
+            }
+            dgv明细xls.DataSource = Frame.ExcelX.Read(str文件);
+            if (dgv明细xls.Columns.Contains("小类"))
+            {
+                dgv明细xls.Columns["小类"].Visible = isShow小类;
+            }
+        }
         #endregion
 
         #endregion

@@ -28,18 +28,7 @@ namespace ItemsSetting
         {
             cmb员工.DisplayMember = "姓名";
             cmb员工.DataSource = new db_Employee().SelectByCond(null).Tables[0];
-            System.Data.DataTable types = new db_GoodsType().Select("SELECT * FROM [GoodsType] ORDER BY [序号]").Tables[0];
-            add类别节点(tree绩效标准.Nodes, types, 0);
-        }
-
-        private static void add类别节点(TreeNodeCollection nodes, System.Data.DataTable types, int 上级ID)
-        {
-            foreach (System.Data.DataRow row in types.Select("上级ID = " + 上级ID))
-            {
-                TreeNode node = nodes.Add(row["名称"].ToString());
-                node.Tag = row["分类ID"];
-                add类别节点(node.Nodes, types, System.Convert.ToInt32(row["分类ID"]));
-            }
+            Load_类别树(tree绩效标准);
         }
 
         /// <summary>

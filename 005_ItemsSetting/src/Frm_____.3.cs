@@ -48,7 +48,8 @@ namespace ItemsSetting
 //<Start> <Method_Command> 
 
         #region APP_自定义方法
-
+        /// <summary>短信发送</summary>
+        private SendMessage send;
         #endregion
 
 //<End> <Method_Command>

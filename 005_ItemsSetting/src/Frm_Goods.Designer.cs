@@ -1,0 +1,145 @@
+namespace ItemsSetting
+{
+    partial class Frm_Goods
+    {
+        /// <summary>
+        /// 设计器生成的控件初始化
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.txt搜索 = new System.Windows.Forms.TextBox();
+            this.btn搜索 = new System.Windows.Forms.Button();
+            this.uiIs_所有大类全部显示 = new System.Windows.Forms.CheckBox();
+            this.combo小类选择 = new System.Windows.Forms.ComboBox();
+            this.combo款式选择 = new System.Windows.Forms.ComboBox();
+            this.btn导出 = new System.Windows.Forms.Button();
+            this.btn添加 = new System.Windows.Forms.Button();
+            this.lbl合计 = new System.Windows.Forms.Label();
+            this.lbl录入状态 = new System.Windows.Forms.Label();
+            this.pnl左区域 = new System.Windows.Forms.Panel();
+            this.uiTree商品分类 = new System.Windows.Forms.TreeView();
+            this.pnl右区域 = new System.Windows.Forms.Panel();
+            this.dgv明细 = new System.Windows.Forms.DataGridView();
+            this.商品ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.条码 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.品名 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.规格 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.单位 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.零售价 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.分类1ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.分类2ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SuspendLayout();
+            this.txt搜索.Name = "txt搜索";
+            this.txt搜索.TextChanged += new System.EventHandler(this.txt搜索_TextChanged);
+            this.btn搜索.Name = "btn搜索";
+            this.btn搜索.Text = "搜索";
+            this.btn搜索.Click += new System.EventHandler(this.btn搜索_Click);
+            this.uiIs_所有大类全部显示.Name = "uiIs_所有大类全部显示";
+            this.uiIs_所有大类全部显示.Text = "所有大类全部显示";
+            this.uiIs_所有大类全部显示.AutoSize = true;
+            this.uiIs_所有大类全部显示.CheckedChanged += new System.EventHandler(this.uiIs_所有大类全部显示_CheckedChanged);
+            this.combo小类选择.Name = "combo小类选择";
+            this.combo小类选择.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combo小类选择.SelectedIndexChanged += new System.EventHandler(this.combo小类选择_SelectedIndexChanged);
+            this.combo款式选择.Name = "combo款式选择";
+            this.combo款式选择.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combo款式选择.SelectedIndexChanged += new System.EventHandler(this.combo款式选择_SelectedIndexChanged);
+            this.btn导出.Name = "btn导出";
+            this.btn导出.Text = "导出";
+            this.btn导出.Click += new System.EventHandler(this.btn导出_Click);
+            this.btn添加.Name = "btn添加";
+            this.btn添加.Text = "添加";
+            this.btn添加.Click += new System.EventHandler(this.btn添加_Click);
+            this.lbl合计.Name = "lbl合计";
+            this.lbl合计.Text = "";
+            this.lbl合计.AutoSize = true;
+            this.lbl录入状态.Name = "lbl录入状态";
+            this.lbl录入状态.Text = "录入状态";
+            this.lbl录入状态.AutoSize = true;
+            this.pnl左区域.Name = "pnl左区域";
+            this.pnl左区域.AllowDrop = true;
+            this.pnl左区域.Width = 220;
+            this.pnl左区域.DragDrop += new System.Windows.Forms.DragEventHandler(this.pnl左区域_DragDrop);
+            this.pnl左区域.Controls.Add(this.uiTree商品分类);
+            this.uiTree商品分类.Name = "uiTree商品分类";
+            this.uiTree商品分类.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uiTree商品分类.HideSelection = false;
+            this.uiTree商品分类.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.uiTree商品分类_AfterSelect);
+            this.pnl右区域.Name = "pnl右区域";
+            this.pnl右区域.AllowDrop = true;
+            this.pnl右区域.DragDrop += new System.Windows.Forms.DragEventHandler(this.pnl右区域_DragDrop);
+            this.pnl右区域.Controls.Add(this.dgv明细);
+            this.dgv明细.Name = "dgv明细";
+            this.dgv明细.AutoGenerateColumns = false;
+            this.dgv明细.AllowUserToAddRows = false;
+            this.dgv明细.ReadOnly = true;
+            this.dgv明细.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgv明细.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.商品ID.Name = "商品ID";
+            this.商品ID.HeaderText = "商品ID";
+            this.商品ID.DataPropertyName = "商品ID";
+            this.条码.Name = "条码";
+            this.条码.HeaderText = "条码";
+            this.条码.DataPropertyName = "条码";
+            this.品名.Name = "品名";
+            this.品名.HeaderText = "品名";
+            this.品名.DataPropertyName = "品名";
+            this.规格.Name = "规格";
+            this.规格.HeaderText = "规格";
+            this.规格.DataPropertyName = "规格";
+            this.单位.Name = "单位";
+            this.单位.HeaderText = "单位";
+            this.单位.DataPropertyName = "单位";
+            this.零售价.Name = "零售价";
+            this.零售价.HeaderText = "零售价";
+            this.零售价.DataPropertyName = "零售价";
+            this.分类1ID.Name = "分类1ID";
+            this.分类1ID.HeaderText = "分类1ID";
+            this.分类1ID.DataPropertyName = "分类1ID";
+            this.分类2ID.Name = "分类2ID";
+            this.分类2ID.HeaderText = "分类2ID";
+            this.分类2ID.DataPropertyName = "分类2ID";
+            this.dgv明细.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.商品ID, this.条码, this.品名, this.规格, this.单位, this.零售价, this.分类1ID, this.分类2ID });
+            this.dgv明细.SelectionChanged += new System.EventHandler(this.dgv明细_SelectionChanged);
+            this.dgv明细.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv明细_CellClick);
+            this.dgv明细.DoubleClick += new System.EventHandler(this.dgv明细_DoubleClick);
+            this.pnl工具 = new System.Windows.Forms.FlowLayoutPanel();
+            this.pnl工具.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnl工具.AutoSize = true;
+            this.pnl工具.Controls.AddRange(new System.Windows.Forms.Control[] { this.txt搜索, this.btn搜索, this.uiIs_所有大类全部显示, this.combo小类选择, this.combo款式选择, this.btn导出, this.btn添加, this.lbl合计, this.lbl录入状态 });
+            this.ClientSize = new System.Drawing.Size(900, 560);
+            this.pnl左区域.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pnl右区域.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.pnl右区域);
+            this.Controls.Add(this.pnl左区域);
+            this.Controls.Add(this.pnl工具);
+            this.Text = "商品管理";
+            this.Load += new System.EventHandler(this.Frm_Goods_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.TextBox txt搜索;
+        private System.Windows.Forms.Button btn搜索;
+        private System.Windows.Forms.CheckBox uiIs_所有大类全部显示;
+        private System.Windows.Forms.ComboBox combo小类选择;
+        private System.Windows.Forms.ComboBox combo款式选择;
+        private System.Windows.Forms.Button btn导出;
+        private System.Windows.Forms.Button btn添加;
+        private System.Windows.Forms.Label lbl合计;
+        private System.Windows.Forms.Label lbl录入状态;
+        private System.Windows.Forms.Panel pnl左区域;
+        private System.Windows.Forms.TreeView uiTree商品分类;
+        private System.Windows.Forms.Panel pnl右区域;
+        private System.Windows.Forms.DataGridView dgv明细;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 商品ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 条码;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 品名;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 规格;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 单位;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 零售价;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 分类1ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 分类2ID;
+        private System.Windows.Forms.FlowLayoutPanel pnl工具;
+    }
+}
