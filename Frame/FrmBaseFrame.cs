@@ -85,7 +85,7 @@ namespace Frame
         /// <summary>
         /// 商品类别树：按上级ID逐层加入，节点的 Tag 为分类ID
         /// </summary>
-        protected static void Load_类别树(TreeView tree)
+        public static void Load_类别树(TreeView tree)
         {
             tree.Nodes.Clear();
             Load_类别树(tree.Nodes, new Parameters.db_GoodsType().Select("SELECT * FROM [GoodsType] ORDER BY [序号]").Tables[0], 0);
@@ -135,6 +135,88 @@ namespace Frame
             }
             return sb.ToString();
         }
+
+        #region 单据
+        /// <summary>单据列表：每张票一项，文字为票号（没有时为票ID），Tag 为票ID，子项为日期</summary>
+        protected static void Fill_票列表(ListView lv, System.Data.DataTable dt, string idCol)
+        {
+            lv.Items.Clear();
+            foreach (System.Data.DataRow r in dt.Rows)
+            {
+                string 票号 = dt.Columns.Contains("票号") ? System.Convert.ToString(r["票号"]) : "";
+                ListViewItem it = lv.Items.Add(票号 == "" ? r[idCol].ToString() : 票号);
+                it.Tag = r[idCol];
+                it.SubItems.Add(dt.Columns.Contains("日期") ? System.Convert.ToString(r["日期"]) : "");
+            }
+        }
+
+        /// <summary>列表中选中的票ID，没有选中时为空串</summary>
+        protected static string 选中ID(ListView lv)
+        {
+            return lv.SelectedItems.Count == 0 ? "" : lv.SelectedItems[0].Tag.ToString();
+        }
+
+        /// <summary>表格逐行填入数据：列名相同的格取同名字段的值</summary>
+        protected static void Fill_表格(DataGridView dgv, System.Data.DataTable dt)
+        {
+            dgv.Rows.Clear();
+            foreach (System.Data.DataRow r in dt.Rows)
+            {
+                Add_表格行(dgv, r);
+            }
+        }
+
+        /// <summary>表格加一行：列名相同的格取同名字段的值</summary>
+        protected static DataGridViewRow Add_表格行(DataGridView dgv, System.Data.DataRow r)
+        {
+            DataGridViewRow row = dgv.Rows[dgv.Rows.Add()];
+            foreach (DataGridViewColumn col in dgv.Columns)
+            {
+                if (r.Table.Columns.Contains(col.Name))
+                {
+                    row.Cells[col.Index].Value = r[col.Name];
+                }
+            }
+            return row;
+        }
+
+        /// <summary>
+        /// 浮动的“选择商品”按钮（dgv_Main 的子控件）放在当前行品名格的右端；表格只读时隐藏
+        /// </summary>
+        protected void ReSet_btn_选择商品_position()
+        {
+            DataGridView dgv = (DataGridView)Controls.Find("dgv_Main", true)[0];
+            Control btn = Controls.Find("btn_选择商品", true)[0];
+            if (dgv.CurrentCell == null || dgv.ReadOnly)
+            {
+                btn.Visible = false;
+                return;
+            }
+            System.Drawing.Rectangle r = dgv.GetCellDisplayRectangle(dgv.Columns["品名"].Index, dgv.CurrentCell.RowIndex, false);
+            btn.SetBounds(r.Right - btn.Width, r.Top, btn.Width, r.Height);
+            btn.Visible = r.Width > 0;
+        }
+
+        /// <summary>
+        /// 右键点击一行：先交给 On回收 记下，再从表格删除
+        /// </summary>
+        protected void dgv_Main_DeleteRowForMouse(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            if (e.Button != MouseButtons.Right || e.RowIndex < 0 || dgv.ReadOnly || dgv.Rows[e.RowIndex].IsNewRow)
+            {
+                return;
+            }
+            DataGridViewRow row = dgv.Rows[e.RowIndex];
+            On回收(row);
+            dgv.Rows.Remove(row);
+        }
+
+        /// <summary>右键删除的行在删除前交给这里</summary>
+        protected virtual void On回收(DataGridViewRow row)
+        {
+        }
+        #endregion
 
         /// <summary>
         /// 窗体及其全部子控件启用双缓存

@@ -61,7 +61,7 @@ namespace Program.Tests
         {
             o_Goods a = new o_Goods { 品名 = "甲", 分类编号 = "01" };
             new db_Goods().SaveDb(a, true);
-            a.分类编号 = "0203"; a.分类1ID = 2; a.分类2ID = 3;
+            a.分类编号 = "0203"; a.分类1ID = 90002; a.分类2ID = 90003;
             Assert.True(biz_Goods.modify分类编码By商品ID(new List<o_Goods> { a }));
             Assert.Equal("0203", biz_Goods.QueryById(a).Tables[0].Rows[0]["分类编号"]);
 

@@ -23,5 +23,14 @@ namespace Stock
             // change of a condition.
             RefreshData();
         }
+
+        /// <summary>
+        /// 列出品名、条码或拼音码含输入条件的商品
+        /// </summary>
+        private void RefreshData()
+        {
+            dgv_Main.DataSource = new Parameters.db_Goods().Select("SELECT * FROM [Goods] WHERE [品名] LIKE @p0 OR [条码] LIKE @p0 OR [拼音码] LIKE @p0",
+                "%" + txt_条件.Text + "%").Tables[0];
+        }
     }
 }

@@ -27,6 +27,24 @@ namespace Stock
 
 
         #region S 向导按钮
+        private void btn_下一步_Click(object sender, EventArgs e)
+        {
+            Change_面板(true);
+        }
+
+        /// <summary>
+        /// 向导翻页：下一步读入所选 Excel 文件的行并显示数据面板，上一步回到选择文件面板
+        /// </summary>
+        private void Change_面板(bool is下一步)
+        {
+            if (is下一步)
+            {
+                dgv_Excel.DataSource = Frame.ExcelX.Read(txt_文件.Text);
+            }
+            panel_选择文件.Visible = !is下一步;
+            panel_数据.Visible = is下一步;
+        }
+
         /// <summary>
         /// 上一步按钮
         /// </summary>

@@ -108,6 +108,22 @@ namespace Frame.Database
         }
         #endregion
 
+        #region 实体
+        /// <summary>由一行数据建实体：同名属性取该列的值（空值不设）</summary>
+        public static T ToObj<T>(DataRow r) where T : new()
+        {
+            T obj = new T();
+            foreach (PropertyInfo p in EntityProperties(typeof(T)))
+            {
+                if (r.Table.Columns.Contains(p.Name) && !(r[p.Name] is DBNull))
+                {
+                    p.SetValue(obj, Convert.ChangeType(r[p.Name], p.PropertyType), null);
+                }
+            }
+            return obj;
+        }
+        #endregion
+
         #region 参数
         /// <summary>设定命令参数；null 存为 DBNull</summary>
         public void SetParameter(IDbCommand cmd, string name, object value)
