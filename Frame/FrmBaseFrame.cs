@@ -212,6 +212,50 @@ namespace Frame
             dgv.Rows.Remove(row);
         }
 
+        /// <summary>
+        /// 当前行设为赠品（赠品标志为 1，卖价为 0），或取消赠品（恢复零售价）
+        /// </summary>
+        protected void goodsPriceFor_赠品设置(bool is赠品)
+        {
+            DataGridViewRow row = ((DataGridView)Controls.Find("dgv_Main", true)[0]).CurrentRow;
+            if (row != null)
+            {
+                row.Cells["赠品标志"].Value = is赠品 ? 1 : 0;
+                row.Cells["卖价"].Value = is赠品 ? 0M : row.Cells["零售价"].Value;
+            }
+        }
+
+        /// <summary>
+        /// 每行金额 = 数量 × 卖价，合计数量和金额显示在 lbl_合计
+        /// </summary>
+        protected void set_刷新合计()
+        {
+            decimal 数量合计 = 0, 金额合计 = 0;
+            foreach (DataGridViewRow row in ((DataGridView)Controls.Find("dgv_Main", true)[0]).Rows)
+            {
+                decimal 数量 = System.Convert.ToDecimal(row.Cells["数量"].Value is System.DBNull ? 0 : row.Cells["数量"].Value ?? 0);
+                decimal 金额 = 数量 * System.Convert.ToDecimal(row.Cells["卖价"].Value is System.DBNull ? 0 : row.Cells["卖价"].Value ?? 0);
+                row.Cells["金额"].Value = 金额;
+                数量合计 += 数量;
+                金额合计 += 金额;
+            }
+            Controls.Find("lbl_合计", true)[0].Text = string.Format("数量 {0:0.##}  金额 {1:0.00}", 数量合计, 金额合计);
+        }
+
+        /// <summary>
+        /// 显示当前行商品的图片（图片编号为商品ID）
+        /// </summary>
+        protected void Show_图片()
+        {
+            DataGridViewRow row = ((DataGridView)Controls.Find("dgv_Main", true)[0]).CurrentRow;
+            PictureBox pic = (PictureBox)Controls.Find("pic_商品", true)[0];
+            System.Data.DataTable dt = row == null ? null : new Parameters.db_Picture().Select("SELECT [content] FROM [Picture] WHERE [图片编号] = @p0",
+                System.Convert.ToString(row.Cells["商品ID"].Value)).Tables[0];
+            pic.Image = dt != null && dt.Rows.Count > 0 && dt.Rows[0]["content"] is byte[]
+                ? System.Drawing.Image.FromStream(new System.IO.MemoryStream((byte[])dt.Rows[0]["content"])) : null;
+            pic.Visible = pic.Image != null;
+        }
+
         /// <summary>右键删除的行在删除前交给这里</summary>
         protected virtual void On回收(DataGridViewRow row)
         {

@@ -37,6 +37,44 @@ namespace Stock
         private System.Drawing.Point _UserMousePostion = new System.Drawing.Point();
         #endregion
 
+        private void Frm_OutLib_Load(object sender, EventArgs e)
+        {
+            Fill_票列表(lstv_草稿, new Parameters.db_Piao_Out().Select("SELECT * FROM [Piao_Out] WHERE [票状态] = '草稿'").Tables[0], "销售票ID");
+            refresh_List已入库();
+        }
+
+        private void btn_新票_Click(object sender, EventArgs e)
+        {
+            new Frm_OutLib_Edit().Show();
+        }
+
+        /// <summary>
+        /// 列出所选日期的已审核销售单
+        /// </summary>
+        private void refresh_List已入库()
+        {
+            Fill_票列表(lstv_已收款, new Parameters.db_Piao_Out().Select("SELECT * FROM [Piao_Out] WHERE [票状态] = '已审核' AND [日期] >= @p0 AND [日期] < @p1",
+                dtp_日期.Value.Date, dtp_日期.Value.Date.AddDays(1)).Tables[0], "销售票ID");
+        }
+
+        /// <summary>打开选中的草稿（可编辑）</summary>
+        private void Open_草稿票()
+        {
+            if (选中ID(lstv_草稿) != "")
+            {
+                new Frm_OutLib_Edit(Convert.ToInt32(选中ID(lstv_草稿)), false).Show();
+            }
+        }
+
+        /// <summary>查看选中的已审核票（只读）</summary>
+        private void Open_已审核的票()
+        {
+            if (选中ID(lstv_已收款) != "")
+            {
+                new Frm_OutLib_Edit(Convert.ToInt32(选中ID(lstv_已收款)), true).Show();
+            }
+        }
+
         #region S 基于日期的重新查询
         private void btn_查询_Click(object sender, EventArgs e)
         {
