@@ -55,6 +55,17 @@ namespace Program.Tests
             throw new MissingFieldException(name);
         }
 
+        /// <summary>一张小的 PNG 图片</summary>
+        public static byte[] 图片()
+        {
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(3, 3))
+            using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
+            {
+                bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                return ms.ToArray();
+            }
+        }
+
         /// <summary>在 action 打开模式对话框 T 时对它执行 check，然后关闭它</summary>
         public static void 对话框<T>(Action action, Action<T> check) where T : Form
         {

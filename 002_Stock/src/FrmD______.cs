@@ -5,6 +5,9 @@ namespace Stock
 {
     public partial class FrmD_盘点机导入 : Frame.FrmBaseDialog
     {
+        /// <summary>盘点机导入的仓库ID</summary>
+        public string _libID;
+
         public FrmD_盘点机导入()
         {
             // Empty means no warehouse has been chosen for the counting-device import.

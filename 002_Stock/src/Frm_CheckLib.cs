@@ -30,6 +30,60 @@ namespace Stock
             global::program.Startup();
         }
 
+        /// <summary>盘点方式：“分批”或“简易”，决定草稿在哪个窗口打开</summary>
+        public string _type_盘点方式;
+
+        /// <summary>
+        /// 列表图标：0 历史盘点，1 未完成的草稿
+        /// </summary>
+        private void InitImageList()
+        {
+            foreach (System.Drawing.Color c in new[] { System.Drawing.Color.Gray, System.Drawing.Color.Orange })
+            {
+                System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(16, 16);
+                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmp))
+                {
+                    g.Clear(c);
+                }
+                imageList_盘点.Images.Add(bmp);
+            }
+        }
+
+        /// <summary>
+        /// 列出已结束的历史盘点和未完成的草稿
+        /// </summary>
+        private void refresh_List历史盘点()
+        {
+            Parameters.db_PanDian db = new Parameters.db_PanDian();
+            foreach (ListView lv in new[] { lstv_历史, lstv_草稿 })
+            {
+                lv.Items.Clear();
+                foreach (System.Data.DataRow r in db.Select("SELECT * FROM [PanDian] WHERE [盘点结束] = @p0 ORDER BY [开始日期] DESC", lv == lstv_历史 ? 1 : 0).Tables[0].Rows)
+                {
+                    lv.Items.Add(new ListViewItem(r["盘点ID"] + " " + r["开始日期"], lv == lstv_历史 ? 0 : 1) { Tag = r["盘点ID"] });
+                }
+            }
+        }
+
+        /// <summary>
+        /// 按盘点方式在分批盘点或简易盘点窗口中打开选中的草稿
+        /// </summary>
+        private void Open_草稿票()
+        {
+            if (选中ID(lstv_草稿) == "")
+            {
+                return;
+            }
+            if (_type_盘点方式 == "简易")
+            {
+                new Frm_简易盘点 { _WindowState = "编辑", _oPanDianID = 选中ID(lstv_草稿) }.Show();
+            }
+            else
+            {
+                new Frm_分批盘点 { _WindowState = "编辑", _oPanDianID = 选中ID(lstv_草稿) }.Show();
+            }
+        }
+
         private void Frm_CheckLib_Load(object sender, EventArgs e)
         {
             // The image list must be loaded before the history list is filled, because the list

@@ -43,6 +43,36 @@ namespace Stock
         #endregion
 
 
+        private void Frm_ToLib_Load(object sender, EventArgs e)
+        {
+            Fill_票列表(lstv_草稿, new Parameters.db_Piao_To().Select("SELECT * FROM [Piao_To] WHERE [票状态] = '草稿'").Tables[0], "调库票ID");
+            refresh_List已入库();
+        }
+
+        /// <summary>
+        /// 列出所选日期已入库的调库单
+        /// </summary>
+        private void refresh_List已入库()
+        {
+            Fill_票列表(lstv_已入库, new Parameters.db_Piao_To().Select("SELECT * FROM [Piao_To] WHERE [票状态] = '已入库' AND [日期] >= @p0 AND [日期] < @p1",
+                dtp_日期.Value.Date, dtp_日期.Value.Date.AddDays(1)).Tables[0], "调库票ID");
+        }
+
+        private void btn_新票_Click(object sender, EventArgs e)
+        {
+            new Frm_ToLib_Edit().Show();
+        }
+
+        private void btn_打开_Click(object sender, EventArgs e)
+        {
+            new Frm_ToLib_Edit(选中ID(lstv_草稿), false).Show();
+        }
+
+        private void btn_查看_Click(object sender, EventArgs e)
+        {
+            new Frm_ToLib_Edit(选中ID(lstv_已入库), true).Show();
+        }
+
         #region * 扩展_选票流程
         private void lstv_草稿_MouseDoubleClick(object sender, MouseEventArgs e)
         {

@@ -13,6 +13,33 @@ namespace Stock
             // Lets other windows read the transfer document the form is editing.
             get { return _oPiaoTo; }
         }
+        /// <summary>当前的调库单</summary>
+        Parameters.o_Piao_To _oPiaoTo = new Parameters.o_Piao_To();
+        string _PiaoToID = "";
+        bool _is只读;
+
+        /// <summary>
+        /// 打开一张调库单；查看或已入库时只读
+        /// </summary>
+        public Frm_ToLib_Edit(string PiaoToID, bool is只读) : this()
+        {
+            _PiaoToID = PiaoToID;
+            _is只读 = is只读;
+        }
+
+        private void Frm_ToLib_Edit_Load(object sender, EventArgs e)
+        {
+            if (_PiaoToID != "")
+            {
+                Parameters.db_Piao_To db = new Parameters.db_Piao_To();
+                _oPiaoTo = Frame.Database.base_db.ToObj<Parameters.o_Piao_To>(db.Select("SELECT * FROM [Piao_To] WHERE [调库票ID] = @p0", _PiaoToID).Tables[0].Rows[0]);
+                Fill_表格(dgv_Main, db.Select("SELECT z.*, g.[品名] FROM [Zhang_To] z JOIN [Goods] g ON g.[商品ID] = z.[商品ID] WHERE z.[调库票ID] = @p0 ORDER BY z.[序号]",
+                    _PiaoToID).Tables[0]);
+            }
+            lbl_票头.Text = string.Format("{0} {1} 从仓库 {2} 到仓库 {3}", _oPiaoTo.票号, _oPiaoTo.票状态, _oPiaoTo.从仓库ID, _oPiaoTo.到仓库ID);
+            dgv_Main.ReadOnly = _is只读 || (_oPiaoTo.票状态 != "" && _oPiaoTo.票状态 != "草稿");
+        }
+
         public Frm_ToLib_Edit()
         {
             InitializeComponent();
