@@ -39,6 +39,118 @@ namespace Stock
         public POSGlobalKey postKey;
         #endregion
 
+        /// <summary>选中的顾客ID，0 为没有选顾客</summary>
+        public int _int顾客ID;
+
+        /// <summary>条码枪的按键：快速连续的按键以回车结束时，把该条码的商品加入</summary>
+        private void Frm_LibPOS_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            string code = postKey.按键(e.KeyChar, DateTime.Now);
+            if (code != null)
+            {
+                Add_条码商品(code);
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>加入条码对应的商品（数量 1，卖价为零售价）；没有这个条码时提示</summary>
+        private void Add_条码商品(string code)
+        {
+            System.Data.DataTable dt = new Parameters.db_Goods().Select("SELECT [商品ID], [条码], [品名], [零售价], [零售价] AS [卖价], 1 AS [数量], 0 AS [赠品标志] FROM [Goods] WHERE [条码] = @p0", code).Tables[0];
+            if (dt.Rows.Count == 0)
+            {
+                lbl_提示.Text = "没有条码为 " + code + " 的商品";
+                return;
+            }
+            dgv_Main.CurrentCell = Add_表格行(dgv_Main, dt.Rows[0]).Cells["品名"];
+            lbl_提示.Text = "";
+            Refresh_合计();
+        }
+
+        /// <summary>按输入的卡号、电话或姓名选顾客；is提示 时找不到要说</summary>
+        private void ChooseCustomer(bool is提示)
+        {
+            System.Data.DataTable dt = new Parameters.db_Customer().Select("SELECT * FROM [Customer] WHERE [条码] = @p0 OR [联系电话] = @p0 OR [顾客名称] = @p0", txt_顾客.Text).Tables[0];
+            _int顾客ID = dt.Rows.Count == 0 ? 0 : Convert.ToInt32(dt.Rows[0]["顾客ID"]);
+            lbl_顾客.Text = dt.Rows.Count == 0 ? "" : dt.Rows[0]["顾客名称"].ToString();
+            if (dt.Rows.Count == 0 && is提示)
+            {
+                lbl_提示.Text = "没有这个顾客：" + txt_顾客.Text;
+            }
+        }
+
+        /// <summary>当前行的数量改为输入的值</summary>
+        private void ModifyCurrentRowAmount()
+        {
+            set当前行("数量");
+        }
+
+        /// <summary>当前行的单价改为输入的值</summary>
+        private void ModifyCurrentRowPrice()
+        {
+            set当前行("卖价");
+        }
+
+        private void set当前行(string 列)
+        {
+            decimal 值;
+            if (dgv_Main.CurrentRow != null && decimal.TryParse(txt_输入.Text, out 值))
+            {
+                dgv_Main.CurrentRow.Cells[列].Value = 值;
+            }
+        }
+
+        private void DeleteCurrentRow()
+        {
+            if (dgv_Main.CurrentRow != null)
+            {
+                dgv_Main.Rows.Remove(dgv_Main.CurrentRow);
+            }
+        }
+
+        private void set_赠品()
+        {
+            goodsPriceFor_赠品设置(true);
+        }
+
+        private void Refresh_合计()
+        {
+            set_刷新合计();
+        }
+
+        /// <summary>在打印机上重打最后一张 POS 销售单</summary>
+        private void PrintRepeat()
+        {
+            Parameters.db_Piao_Out db = new Parameters.db_Piao_Out();
+            System.Data.DataTable piao = db.Select("SELECT * FROM [Piao_Out] WHERE [销售方式] = 'POS' ORDER BY [销售票ID] DESC LIMIT 1").Tables[0];
+            if (piao.Rows.Count == 0)
+            {
+                return;
+            }
+            System.Text.StringBuilder sb = new System.Text.StringBuilder("（重打）" + piao.Rows[0]["票号"] + " " + piao.Rows[0]["日期"] + Environment.NewLine);
+            foreach (System.Data.DataRow r in db.Select("SELECT g.[品名], z.[数量], z.[卖价] FROM [Zhang_Out] z JOIN [Goods] g ON g.[商品ID] = z.[商品ID] WHERE z.[销售票ID] = @p0 ORDER BY z.[序号]",
+                piao.Rows[0]["销售票ID"]).Tables[0].Rows)
+            {
+                sb.AppendLine(string.Format("{0} {1:0.##} × {2:0.00}", r["品名"], r["数量"], r["卖价"]));
+            }
+            sb.Append(string.Format("合计 {0:0.00}", piao.Rows[0]["销售金额"]));
+            KP5.Printer.Printer.Print(sb.ToString());
+        }
+
+        private void SetPos()
+        {
+            using (FrmD_SetPos dlg = new FrmD_SetPos())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        /// <summary>弹开钱箱</summary>
+        private void UnLockCash()
+        {
+            KP5.Printer.Printer.OpenCashDrawer();
+        }
+
         #region 基本控制Button
 
         /// <summary>

@@ -1,0 +1,143 @@
+namespace Stock
+{
+    partial class Frm_LibPOS
+    {
+        /// <summary>
+        /// 设计器生成的控件初始化
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.txt_顾客 = new System.Windows.Forms.TextBox();
+            this.btn_顾客 = new System.Windows.Forms.Button();
+            this.lbl_顾客 = new System.Windows.Forms.Label();
+            this.txt_输入 = new System.Windows.Forms.TextBox();
+            this.btn_改数量 = new System.Windows.Forms.Button();
+            this.btn_改单价 = new System.Windows.Forms.Button();
+            this.btn_删除 = new System.Windows.Forms.Button();
+            this.btn_赠品 = new System.Windows.Forms.Button();
+            this.btn_重打 = new System.Windows.Forms.Button();
+            this.btn_POS设置 = new System.Windows.Forms.Button();
+            this.btn_钱箱 = new System.Windows.Forms.Button();
+            this.btn_退出 = new System.Windows.Forms.Button();
+            this.lbl_合计 = new System.Windows.Forms.Label();
+            this.lbl_提示 = new System.Windows.Forms.Label();
+            this.dgv_Main = new System.Windows.Forms.DataGridView();
+            this.商品ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.条码 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.品名 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.数量 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.零售价 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.卖价 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.金额 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.赠品标志 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SuspendLayout();
+            this.txt_顾客.Name = "txt_顾客";
+            this.btn_顾客.Name = "btn_顾客";
+            this.btn_顾客.Text = "顾客";
+            this.btn_顾客.Click += new System.EventHandler(this.btn_顾客_Click);
+            this.lbl_顾客.Name = "lbl_顾客";
+            this.lbl_顾客.Text = "";
+            this.lbl_顾客.AutoSize = true;
+            this.txt_输入.Name = "txt_输入";
+            this.btn_改数量.Name = "btn_改数量";
+            this.btn_改数量.Text = "改数量";
+            this.btn_改数量.Click += new System.EventHandler(this.btn_改数量_Click);
+            this.btn_改单价.Name = "btn_改单价";
+            this.btn_改单价.Text = "改单价";
+            this.btn_改单价.Click += new System.EventHandler(this.btn_改单价_Click);
+            this.btn_删除.Name = "btn_删除";
+            this.btn_删除.Text = "删除";
+            this.btn_删除.Click += new System.EventHandler(this.btn_删除_Click);
+            this.btn_赠品.Name = "btn_赠品";
+            this.btn_赠品.Text = "赠品";
+            this.btn_赠品.Click += new System.EventHandler(this.btn_赠品_Click);
+            this.btn_重打.Name = "btn_重打";
+            this.btn_重打.Text = "重打";
+            this.btn_重打.Click += new System.EventHandler(this.btn_重打_Click);
+            this.btn_POS设置.Name = "btn_POS设置";
+            this.btn_POS设置.Text = "POS设置";
+            this.btn_POS设置.Click += new System.EventHandler(this.btn_POS设置_Click);
+            this.btn_钱箱.Name = "btn_钱箱";
+            this.btn_钱箱.Text = "钱箱";
+            this.btn_钱箱.Click += new System.EventHandler(this.btn_钱箱_Click);
+            this.btn_退出.Name = "btn_退出";
+            this.btn_退出.Text = "退出";
+            this.btn_退出.Click += new System.EventHandler(this.btn_退出_Click);
+            this.lbl_合计.Name = "lbl_合计";
+            this.lbl_合计.Text = "";
+            this.lbl_合计.AutoSize = true;
+            this.lbl_提示.Name = "lbl_提示";
+            this.lbl_提示.Text = "";
+            this.lbl_提示.AutoSize = true;
+            this.dgv_Main.Name = "dgv_Main";
+            this.dgv_Main.AutoGenerateColumns = false;
+            this.dgv_Main.AllowUserToAddRows = false;
+            this.dgv_Main.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgv_Main.ReadOnly = true;
+            this.商品ID.Name = "商品ID";
+            this.商品ID.HeaderText = "商品ID";
+            this.商品ID.DataPropertyName = "商品ID";
+            this.条码.Name = "条码";
+            this.条码.HeaderText = "条码";
+            this.条码.DataPropertyName = "条码";
+            this.品名.Name = "品名";
+            this.品名.HeaderText = "品名";
+            this.品名.DataPropertyName = "品名";
+            this.数量.Name = "数量";
+            this.数量.HeaderText = "数量";
+            this.数量.DataPropertyName = "数量";
+            this.零售价.Name = "零售价";
+            this.零售价.HeaderText = "零售价";
+            this.零售价.DataPropertyName = "零售价";
+            this.卖价.Name = "卖价";
+            this.卖价.HeaderText = "卖价";
+            this.卖价.DataPropertyName = "卖价";
+            this.金额.Name = "金额";
+            this.金额.HeaderText = "金额";
+            this.金额.DataPropertyName = "金额";
+            this.赠品标志.Name = "赠品标志";
+            this.赠品标志.HeaderText = "赠品标志";
+            this.赠品标志.DataPropertyName = "赠品标志";
+            this.dgv_Main.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.商品ID, this.条码, this.品名, this.数量, this.零售价, this.卖价, this.金额, this.赠品标志 });
+            this.dgv_Main.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgv_Main_DataBindingComplete);
+            this.pnl工具 = new System.Windows.Forms.FlowLayoutPanel();
+            this.pnl工具.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnl工具.AutoSize = true;
+            this.pnl工具.Controls.AddRange(new System.Windows.Forms.Control[] { this.txt_顾客, this.btn_顾客, this.lbl_顾客, this.txt_输入, this.btn_改数量, this.btn_改单价, this.btn_删除, this.btn_赠品, this.btn_重打, this.btn_POS设置, this.btn_钱箱, this.btn_退出, this.lbl_合计, this.lbl_提示 });
+            this.ClientSize = new System.Drawing.Size(900, 560);
+            this.dgv_Main.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.dgv_Main);
+            this.Controls.Add(this.pnl工具);
+            this.Text = "POS 销售";
+            this.KeyPreview = true;
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Frm_LibPOS_KeyPress);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.TextBox txt_顾客;
+        private System.Windows.Forms.Button btn_顾客;
+        private System.Windows.Forms.Label lbl_顾客;
+        private System.Windows.Forms.TextBox txt_输入;
+        private System.Windows.Forms.Button btn_改数量;
+        private System.Windows.Forms.Button btn_改单价;
+        private System.Windows.Forms.Button btn_删除;
+        private System.Windows.Forms.Button btn_赠品;
+        private System.Windows.Forms.Button btn_重打;
+        private System.Windows.Forms.Button btn_POS设置;
+        private System.Windows.Forms.Button btn_钱箱;
+        private System.Windows.Forms.Button btn_退出;
+        private System.Windows.Forms.Label lbl_合计;
+        private System.Windows.Forms.Label lbl_提示;
+        private System.Windows.Forms.DataGridView dgv_Main;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 商品ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 条码;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 品名;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 数量;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 零售价;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 卖价;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 金额;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 赠品标志;
+        private System.Windows.Forms.FlowLayoutPanel pnl工具;
+    }
+}
