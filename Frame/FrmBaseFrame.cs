@@ -243,14 +243,14 @@ namespace Frame
         }
 
         /// <summary>
-        /// 显示当前行商品的图片（图片编号为商品ID）
+        /// 显示当前行商品的图片（图片编号为“商品”加商品ID）
         /// </summary>
         protected void Show_图片()
         {
             DataGridViewRow row = ((DataGridView)Controls.Find("dgv_Main", true)[0]).CurrentRow;
             PictureBox pic = (PictureBox)Controls.Find("pic_商品", true)[0];
             System.Data.DataTable dt = row == null ? null : new Parameters.db_Picture().Select("SELECT [content] FROM [Picture] WHERE [图片编号] = @p0",
-                System.Convert.ToString(row.Cells["商品ID"].Value)).Tables[0];
+                "商品" + row.Cells["商品ID"].Value).Tables[0];
             pic.Image = dt != null && dt.Rows.Count > 0 && dt.Rows[0]["content"] is byte[]
                 ? System.Drawing.Image.FromStream(new System.IO.MemoryStream((byte[])dt.Rows[0]["content"])) : null;
             pic.Visible = pic.Image != null;

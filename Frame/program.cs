@@ -22,6 +22,13 @@ public static class program
 
     private static bool _isStarted;
 
+    /// <summary>数据库文件的完整路径</summary>
+    public static string 数据库文件;
+
+    /// <summary>启动时读出的连接字符串，按名称</summary>
+    public static System.Collections.Generic.Dictionary<string, ConnectionStringSettings> 连接 =
+        new System.Collections.Generic.Dictionary<string, ConnectionStringSettings>();
+
     /// <summary>
     /// 读取设置，确保数据库文件存在并建好表结构；每个进程只运行一次
     /// </summary>
@@ -33,10 +40,14 @@ public static class program
         }
         _isStarted = true;
         AppDomain.CurrentDomain.SetData("DataDirectory", AppDomain.CurrentDomain.BaseDirectory);
-        ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings[base_db.enum_数据连接.ToString()];
+        foreach (ConnectionStringSettings c in ConfigurationManager.ConnectionStrings)
+        {
+            连接[c.Name] = c;
+        }
+        ConnectionStringSettings cs = 连接[base_db.enum_数据连接.ToString()];
         DbConnectionStringBuilder sb = new DbConnectionStringBuilder { ConnectionString = cs.ConnectionString };
-        string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, sb["Data Source"].ToString().Replace("|DataDirectory|", ""));
-        if (File.Exists(file))
+        数据库文件 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, sb["Data Source"].ToString().Replace("|DataDirectory|", ""));
+        if (File.Exists(数据库文件))
         {
             return;
         }

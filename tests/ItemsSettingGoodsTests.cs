@@ -80,7 +80,7 @@ namespace Program.Tests
             o_Customer 甲 = new o_Customer { 顾客名称 = "张三", 顾客类型ID = type.顾客类型ID, 积分 = 10, 联系电话 = "13800000001" };
             new db_Customer().SaveDb(甲, true);
             new db_Customer().SaveDb(new o_Customer { 顾客名称 = "李四", 顾客类型ID = type.顾客类型ID, 积分 = 5 }, true);
-            new db_Picture().Insert(new o_Picture { 图片编号 = 甲.顾客ID.ToString(), content = UI.图片() });
+            new db_Picture().Insert(new o_Picture { 图片编号 = "顾客" + 甲.顾客ID, content = UI.图片() });
             using (Frm_Customer frm = UI.打开<Frm_Customer>())
             {
                 TreeView tree = UI.字段<TreeView>(frm, "uiTree商品分类");

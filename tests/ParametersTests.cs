@@ -139,7 +139,7 @@ namespace Program.Tests
         [Fact]
         public void S4_ExecuteNonQuery_returns_empty_or_the_error()
         {
-            string conn = System.Configuration.ConfigurationManager.ConnectionStrings["SqlServer"].ConnectionString;
+            string conn = program.连接["SqlServer"].ConnectionString;
             Assert.Equal("", service_Manage.CommonX.ExecuteNonQuery("UPDATE [Goods] SET [品牌] = [品牌] WHERE 1 = 0", conn));
             Assert.Contains("NoSuchTable", service_Manage.CommonX.ExecuteNonQuery("DELETE FROM NoSuchTable", conn, 5));
         }

@@ -43,7 +43,7 @@ namespace Program.Tests
                 DataGridView dgv = UI.字段<DataGridView>(查看, "dgv_Main");
                 Assert.Equal(new object[] { 完.调库票ID, true }, new object[] { 查看._oPiaoToA.调库票ID, dgv.ReadOnly });
                 Assert.Equal(new[] { p }, 列(dgv, "品名"));
-                new db_Picture().Insert(new o_Picture { 图片编号 = g.商品ID.ToString(), content = UI.图片() });
+                new db_Picture().Insert(new o_Picture { 图片编号 = "商品" + g.商品ID, content = UI.图片() });
                 dgv.CurrentCell = dgv.Rows[0].Cells["品名"];
                 UI.点击(查看, "ToolStripMenuItem_显示图片_Click");
                 Assert.NotNull(UI.字段<PictureBox>(查看, "pic_商品").Image);

@@ -63,7 +63,7 @@ namespace Program.Tests
                 Assert.Equal(new object[] { 1, 0M }, new[] { row.Cells["赠品标志"].Value, row.Cells["卖价"].Value });
                 Assert.Equal("数量 1  金额 0.00", UI.字段<Label>(frm, "lbl_合计").Text);
 
-                new db_Picture().Insert(new o_Picture { 图片编号 = g.商品ID.ToString(), content = UI.图片() });
+                new db_Picture().Insert(new o_Picture { 图片编号 = "商品" + g.商品ID, content = UI.图片() });
                 UI.点击(frm, "ToolStripMenuItem_显示图片_Click");
                 Assert.NotNull(UI.字段<PictureBox>(frm, "pic_商品").Image);
 

@@ -70,7 +70,7 @@ namespace Program.Tests
         public static void 对话框<T>(Action action, Action<T> check) where T : Form
         {
             Timer timer = new Timer { Interval = 50 };
-            Exception error = null;
+            Exception error = new Exception("没有打开对话框 " + typeof(T).Name);
             timer.Tick += (s, e) =>
             {
                 T dlg = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Modal);
@@ -79,6 +79,7 @@ namespace Program.Tests
                     return;
                 }
                 timer.Stop();
+                error = null;
                 try
                 {
                     check(dlg);
@@ -87,7 +88,7 @@ namespace Program.Tests
                 {
                     error = ex;
                 }
-                if (dlg.Visible)
+                if (dlg.Visible && dlg.DialogResult == DialogResult.None)
                 {
                     dlg.Close();
                 }

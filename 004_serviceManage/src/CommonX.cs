@@ -37,7 +37,8 @@ namespace service_Manage
         {
             try
             {
-                ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings[Frame.Database.base_db.enum_数据连接.ToString()];
+                global::program.Startup();
+                ConnectionStringSettings cs = global::program.连接[Frame.Database.base_db.enum_数据连接.ToString()];
                 using (DbConnection conn = DbProviderFactories.GetFactory(cs.ProviderName).CreateConnection())
                 {
                     conn.ConnectionString = connectionString;

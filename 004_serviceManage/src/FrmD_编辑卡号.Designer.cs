@@ -55,6 +55,10 @@ namespace service_Manage
             this.btn_确定.Location = new System.Drawing.Point(190, 168);
             this.btn_取消.Text = "取消";
             this.btn_取消.Location = new System.Drawing.Point(280, 168);
+            this.btn_测试.Click += new System.EventHandler(this.btn_测试_Click);
+            this.btn_确定.Click += new System.EventHandler(this.btn_确定_Click);
+            this.btn_取消.Click += new System.EventHandler(this.btn_取消_Click);
+            this.btn_刷新数据库名称列表.Click += new System.EventHandler(this.btn_刷新数据库名称列表_Click);
             this.ClientSize = new System.Drawing.Size(370, 205);
             this.Controls.Add(this.lb_Caption);
             this.Controls.Add(this.label1);

@@ -105,6 +105,9 @@ namespace service_Manage
             this.btn_取消.Text = "取消";
             this.btn_取消.Location = new System.Drawing.Point(285, 210);
             this.btn_取消.Click += new System.EventHandler(this.btn_取消_Click);
+            this.btn_确定.Click += new System.EventHandler(this.btn_确定_Click);
+            this.btn_测试.Click += new System.EventHandler(this.btn_测试_Click);
+            this.btn_修改账号.Click += new System.EventHandler(this.btn_修改账号_Click);
             // 
             // FrmEdit_云备份服务
             // 
@@ -113,6 +116,7 @@ namespace service_Manage
             this.Controls.Add(this.btn_确定);
             this.Controls.Add(this.btn_取消);
             this.Text = "云备份服务";
+            this.Load += new System.EventHandler(this.FrmEdit_云备份服务_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgv_多账号)).EndInit();
             this.ResumeLayout(false);
         }

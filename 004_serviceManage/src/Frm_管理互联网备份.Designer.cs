@@ -162,9 +162,19 @@ namespace service_Manage
             this.btn_关闭.Location = new System.Drawing.Point(540, 415);
             this.btn_关闭.Size = new System.Drawing.Size(88, 25);
             this.btn_关闭.Click += new System.EventHandler(this.btn_关闭_Click);
+            this.btn_刷新列表.Click += new System.EventHandler(this.btn_刷新列表_Click);
+            this.btn_备份到互联网.Click += new System.EventHandler(this.btn_备份到互联网_Click);
+            this.btn_从互联网还原.Click += new System.EventHandler(this.btn_从互联网还原_Click);
+            this.btn_删除备份.Click += new System.EventHandler(this.btn_删除备份_Click);
+            this.btn_手工下载备份.Click += new System.EventHandler(this.btn_手工下载备份_Click);
+            this.btn_终止所有的数据库连接.Click += new System.EventHandler(this.btn_终止所有的数据库连接_Click);
             // 
             // 后台任务
             // 
+            this.backgroundWorker_刷新云备份.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_刷新云备份_DoWork);
+            this.backgroundWorker_刷新云备份.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_刷新云备份_RunWorkerCompleted);
+            this.backgroundWorker_备份到云.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_备份到云_DoWork);
+            this._backWorker_还原.DoWork += new System.ComponentModel.DoWorkEventHandler(this._backWorker_还原_DoWork);
             this.backgroundWorker_备份到云.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_备份到云_RunWorkerCompleted);
             this._backWork_下载进度.WorkerReportsProgress = true;
             this._backWorker_还原.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this._backWorker_还原_RunWorkerCompleted);
@@ -176,6 +186,7 @@ namespace service_Manage
             this.Controls.Add(this.lb_);
             this.Controls.Add(this.btn_关闭);
             this.Text = "云备份管理";
+            this.Load += new System.EventHandler(this.Frm_管理互联网备份_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgv_云文件列表)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -8,6 +8,15 @@ namespace service_Manage
     /// </summary>
     public class global_Set
     {
+        /// <summary>
+        /// 从设置文件读出云备份账号
+        /// </summary>
+        static global_Set()
+        {
+            Cloud_卡号 = System.Configuration.ConfigurationManager.AppSettings["Cloud_卡号"] ?? "";
+            Cloud_密码 = System.Configuration.ConfigurationManager.AppSettings["Cloud_密码"] ?? "";
+        }
+
         #region  公共参数
         /// <summary>
         /// 验证码的密钥

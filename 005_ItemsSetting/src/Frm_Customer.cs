@@ -91,7 +91,7 @@ namespace ItemsSetting
         }
 
         /// <summary>
-        /// 列出所选类型（和连动文字）的顾客、他们的头像，并合计人数、积分、应收额和储值金额
+        /// 列出所选类型（和连动文字）的顾客、他们的头像（图片编号为“顾客”加顾客ID），并合计人数、积分、应收额和储值金额
         /// </summary>
         private void refresh_列表和头像_并合计()
         {
@@ -103,7 +103,7 @@ namespace ItemsSetting
             imageList头像.Images.Clear();
             foreach (System.Data.DataRow row in dt.Rows)
             {
-                System.Data.DataTable pic = new db_Picture().Select("SELECT [content] FROM [Picture] WHERE [图片编号] = @p0", row["顾客ID"].ToString()).Tables[0];
+                System.Data.DataTable pic = new db_Picture().Select("SELECT [content] FROM [Picture] WHERE [图片编号] = @p0", "顾客" + row["顾客ID"]).Tables[0];
                 if (pic.Rows.Count > 0 && pic.Rows[0]["content"] is byte[])
                 {
                     imageList头像.Images.Add(row["顾客ID"].ToString(), System.Drawing.Image.FromStream(new System.IO.MemoryStream((byte[])pic.Rows[0]["content"])));

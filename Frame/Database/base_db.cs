@@ -37,7 +37,7 @@ namespace Frame.Database
         /// <summary>按当前连接方式打开一个连接</summary>
         public static DbConnection GetConnection()
         {
-            ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings[enum_数据连接.ToString()];
+            ConnectionStringSettings cs = global::program.连接[enum_数据连接.ToString()];
             DbConnection conn = DbProviderFactories.GetFactory(cs.ProviderName).CreateConnection();
             conn.ConnectionString = cs.ConnectionString;
             conn.Open();

@@ -7,6 +7,7 @@ namespace service_Manage.com.norvovan.www {
 
     public partial class Service1 {
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SetIP")]
         public string SetIP(string userName, string passWord) {
             object[] results = this.Invoke("SetIP", new object[] {userName, passWord});
             return ((string)(results[0]));
@@ -28,6 +29,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetIP")]
         public string GetIP(string userName, string passWord) {
             object[] results = this.Invoke("GetIP", new object[] {userName, passWord});
             return ((string)(results[0]));
@@ -49,6 +51,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SetIP2")]
         public string SetIP2(string userName, string passWord, ref string str_Err) {
             object[] results = this.Invoke("SetIP2", new object[] {userName, passWord, str_Err});
             str_Err = ((string)(results[1]));
@@ -71,6 +74,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetIP2")]
         public string GetIP2(string userName, string passWord, ref string str_Err) {
             object[] results = this.Invoke("GetIP2", new object[] {userName, passWord, str_Err});
             str_Err = ((string)(results[1]));
@@ -93,6 +97,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AddMibeRixID")]
         public string AddMibeRixID(string str_objectUser, ref string str_Err) {
             object[] results = this.Invoke("AddMibeRixID", new object[] {str_objectUser, str_Err});
             str_Err = ((string)(results[1]));
@@ -115,6 +120,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/EditMibeRixID")]
         public string EditMibeRixID(string str_objectUser, ref string str_Err) {
             object[] results = this.Invoke("EditMibeRixID", new object[] {str_objectUser, str_Err});
             str_Err = ((string)(results[1]));
@@ -137,6 +143,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMibeRixIDs2")]
         public string GetMibeRixIDs2(string cond, ref string str_Err) {
             object[] results = this.Invoke("GetMibeRixIDs2", new object[] {cond, str_Err});
             str_Err = ((string)(results[1]));
@@ -159,6 +166,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMibeRixID")]
         public string GetMibeRixID(string cond, ref string str_Err) {
             object[] results = this.Invoke("GetMibeRixID", new object[] {cond, str_Err});
             str_Err = ((string)(results[1]));
@@ -181,6 +189,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMailInfo")]
         public string GetMailInfo() {
             object[] results = this.Invoke("GetMailInfo", new object[] {});
             return ((string)(results[0]));
@@ -202,6 +211,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMailParameter")]
         public string GetMailParameter() {
             object[] results = this.Invoke("GetMailParameter", new object[] {});
             return ((string)(results[0]));
@@ -223,6 +233,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AddMailType")]
         public string AddMailType(string str_objectUser, ref string str_Err) {
             object[] results = this.Invoke("AddMailType", new object[] {str_objectUser, str_Err});
             str_Err = ((string)(results[1]));
@@ -245,6 +256,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AddMail")]
         public string AddMail(string str_objectUser, ref string str_Err) {
             object[] results = this.Invoke("AddMail", new object[] {str_objectUser, str_Err});
             str_Err = ((string)(results[1]));
@@ -267,6 +279,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/EditMailType")]
         public string EditMailType(string str_objectUser, ref string str_Err) {
             object[] results = this.Invoke("EditMailType", new object[] {str_objectUser, str_Err});
             str_Err = ((string)(results[1]));
@@ -289,6 +302,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/EditMail")]
         public string EditMail(string str_objectUser, ref string str_Err) {
             object[] results = this.Invoke("EditMail", new object[] {str_objectUser, str_Err});
             str_Err = ((string)(results[1]));
@@ -311,6 +325,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMailTypes")]
         public string GetMailTypes(string cond, ref string str_Err) {
             object[] results = this.Invoke("GetMailTypes", new object[] {cond, str_Err});
             str_Err = ((string)(results[1]));
@@ -333,6 +348,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMailType")]
         public string GetMailType(string cond, ref string str_Err) {
             object[] results = this.Invoke("GetMailType", new object[] {cond, str_Err});
             str_Err = ((string)(results[1]));
@@ -355,6 +371,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMails")]
         public string GetMails(string cond, ref string str_Err) {
             object[] results = this.Invoke("GetMails", new object[] {cond, str_Err});
             str_Err = ((string)(results[1]));
@@ -377,6 +394,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMail")]
         public string GetMail(string cond, ref string str_Err) {
             object[] results = this.Invoke("GetMail", new object[] {cond, str_Err});
             str_Err = ((string)(results[1]));
@@ -399,6 +417,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Get_QQs")]
         public string Get_QQs(string cond, ref string str_Err) {
             object[] results = this.Invoke("Get_QQs", new object[] {cond, str_Err});
             str_Err = ((string)(results[1]));
@@ -421,6 +440,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Get_osXHKF")]
         public string Get_osXHKF(string cond, ref string str_Err) {
             object[] results = this.Invoke("Get_osXHKF", new object[] {cond, str_Err});
             str_Err = ((string)(results[1]));
@@ -443,6 +463,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Add_oXHKF")]
         public string Add_oXHKF(string str_objectUser, ref string str_Err) {
             object[] results = this.Invoke("Add_oXHKF", new object[] {str_objectUser, str_Err});
             str_Err = ((string)(results[1]));
@@ -465,6 +486,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Edit_oXHKF")]
         public string Edit_oXHKF(string str_objectUser, ref string str_Err) {
             object[] results = this.Invoke("Edit_oXHKF", new object[] {str_objectUser, str_Err});
             str_Err = ((string)(results[1]));
@@ -487,6 +509,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Get_UserCloudServers")]
         public o_CloudServer[] Get_UserCloudServers(string cardNum, string passWord, ref string err) {
             object[] results = this.Invoke("Get_UserCloudServers", new object[] {cardNum, passWord, err});
             err = ((string)(results[1]));
@@ -509,6 +532,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Add_CloudUser")]
         public bool Add_CloudUser(o_CloudUser oCloudUser) {
             object[] results = this.Invoke("Add_CloudUser", new object[] {oCloudUser});
             return ((bool)(results[0]));
@@ -530,6 +554,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Get_CloudUsers")]
         public o_CloudUser[] Get_CloudUsers(string cond, ref string err) {
             object[] results = this.Invoke("Get_CloudUsers", new object[] {cond, err});
             err = ((string)(results[1]));
@@ -552,6 +577,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Edit_CloudUser")]
         public bool Edit_CloudUser(o_CloudUser oCloudUser) {
             object[] results = this.Invoke("Edit_CloudUser", new object[] {oCloudUser});
             return ((bool)(results[0]));
@@ -573,6 +599,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Add_CloudServer")]
         public bool Add_CloudServer(o_CloudServer oCloudServer) {
             object[] results = this.Invoke("Add_CloudServer", new object[] {oCloudServer});
             return ((bool)(results[0]));
@@ -594,6 +621,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Get_CloudServers")]
         public o_CloudServer[] Get_CloudServers(string cond, ref string err) {
             object[] results = this.Invoke("Get_CloudServers", new object[] {cond, err});
             err = ((string)(results[1]));
@@ -616,6 +644,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Edit_CloudServer")]
         public bool Edit_CloudServer(o_CloudServer oCloudServer) {
             object[] results = this.Invoke("Edit_CloudServer", new object[] {oCloudServer});
             return ((bool)(results[0]));
@@ -637,6 +666,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Check_ClientCheck")]
         public string Check_ClientCheck(string cardNum, string passWord) {
             object[] results = this.Invoke("Check_ClientCheck", new object[] {cardNum, passWord});
             return ((string)(results[0]));
@@ -658,6 +688,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Add_ClientCheck")]
         public string Add_ClientCheck(string cardNum, string passWord) {
             object[] results = this.Invoke("Add_ClientCheck", new object[] {cardNum, passWord});
             return ((string)(results[0]));
@@ -679,6 +710,7 @@ namespace service_Manage.com.norvovan.www {
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Modify_ClientCheck")]
         public string Modify_ClientCheck(string cardNum, string passWord) {
             object[] results = this.Invoke("Modify_ClientCheck", new object[] {cardNum, passWord});
             return ((string)(results[0]));
