@@ -11,7 +11,7 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>005 商品、顾客、售价、Excel 导入、短信（I10-I14）</summary>
-    public class ItemsSettingGoodsTests
+    public class ItemsSettingGoodsTests : 窗口测试
     {
         private static string 唯一名() { return "名" + Guid.NewGuid().ToString("N").Substring(0, 12); }
 

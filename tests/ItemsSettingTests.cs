@@ -11,7 +11,7 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>005 基础资料（I1-I9）</summary>
-    public class ItemsSettingTests
+    public class ItemsSettingTests : 窗口测试
     {
         private static string 唯一名() { return "名" + Guid.NewGuid().ToString("N").Substring(0, 12); }
 

@@ -9,7 +9,7 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>启动、主窗体及 001_Parameters 的库调用（F3, P1-P11, S4）</summary>
-    public class ParametersTests
+    public class ParametersTests : 窗口测试
     {
         private static string 唯一名() { return Guid.NewGuid().ToString("N"); }
 

@@ -9,7 +9,7 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>003 操作员、角色、权限（R1-R6）</summary>
-    public class RightManageTests
+    public class RightManageTests : 窗口测试
     {
         /// <summary>建一个操作员：一个角色，含一个菜单权限和一个功能权限</summary>
         private static (string op, int role) 操作员及权限()

@@ -53,7 +53,7 @@ namespace Program.Tests
     }
 
     /// <summary>004 云备份（S2, S3, S5, S6）</summary>
-    public class ServiceManageTests : IClassFixture<云服务>
+    public class ServiceManageTests : 窗口测试, IClassFixture<云服务>
     {
         private readonly 云服务 _云;
 

@@ -8,7 +8,7 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>002 调库与盘点（K8-K11）</summary>
-    public class StockCountTests
+    public class StockCountTests : 窗口测试
     {
         private static string 唯一名() { return "名" + Guid.NewGuid().ToString("N").Substring(0, 12); }
 

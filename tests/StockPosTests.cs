@@ -9,7 +9,7 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>002 POS、积分、现金账户（K17-K19）</summary>
-    public class StockPosTests
+    public class StockPosTests : 窗口测试
     {
         private static string 唯一名() { return Guid.NewGuid().ToString("N").Substring(0, 12); }
 

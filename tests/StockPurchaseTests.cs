@@ -12,7 +12,7 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>002 采购：选择窗口、入库单、采购订单、采购计划、Excel 向导（K1, K2, K4, K5, K15, K16）</summary>
-    public class StockPurchaseTests
+    public class StockPurchaseTests : 窗口测试
     {
         private static string 唯一名() { return "名" + Guid.NewGuid().ToString("N").Substring(0, 12); }
 

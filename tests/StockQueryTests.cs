@@ -8,7 +8,7 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>002 库存查询、调价、拆分合并（K12-K14）</summary>
-    public class StockQueryTests
+    public class StockQueryTests : 窗口测试
     {
         private static string 唯一名() { return "名" + Guid.NewGuid().ToString("N").Substring(0, 12); }
 
