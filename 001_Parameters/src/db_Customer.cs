@@ -24,5 +24,13 @@ namespace Parameters
         {
             return SelectByCond(cond);
         }
+
+        /// <summary>
+        /// 按卡号（条码）、电话或姓名找顾客
+        /// </summary>
+        public DataSet Select按卡号电话姓名(string str)
+        {
+            return Select("SELECT * FROM [Customer] WHERE [条码] = @p0 OR [联系电话] = @p0 OR [顾客名称] = @p0", str);
+        }
     }
 }

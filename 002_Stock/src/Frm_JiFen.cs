@@ -29,7 +29,7 @@ namespace Stock
         /// </summary>
         private void checkCustomer()
         {
-            System.Data.DataTable dt = new Parameters.db_Customer().Select("SELECT * FROM [Customer] WHERE [条码] = @p0 OR [联系电话] = @p0 OR [顾客名称] = @p0", txt_查询.Text).Tables[0];
+            System.Data.DataTable dt = new Parameters.db_Customer().Select按卡号电话姓名(txt_查询.Text).Tables[0];
             _strCustomerID = dt.Rows.Count == 0 ? "" : dt.Rows[0]["顾客ID"].ToString();
             lbl_积分.Text = dt.Rows.Count == 0 ? "没有找到顾客：" + txt_查询.Text : dt.Rows[0]["顾客名称"] + " 积分：" + dt.Rows[0]["积分"];
             dgv_兑现.DataSource = new Parameters.db_JiFen_DuiXian().Select("SELECT * FROM [JiFen_DuiXian] WHERE [顾客ID] = @p0 ORDER BY [日期] DESC", _strCustomerID).Tables[0];

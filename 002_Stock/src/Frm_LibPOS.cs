@@ -70,7 +70,7 @@ namespace Stock
         /// <summary>按输入的卡号、电话或姓名选顾客；is提示 时找不到要说</summary>
         private void ChooseCustomer(bool is提示)
         {
-            System.Data.DataTable dt = new Parameters.db_Customer().Select("SELECT * FROM [Customer] WHERE [条码] = @p0 OR [联系电话] = @p0 OR [顾客名称] = @p0", txt_顾客.Text).Tables[0];
+            System.Data.DataTable dt = new Parameters.db_Customer().Select按卡号电话姓名(txt_顾客.Text).Tables[0];
             _int顾客ID = dt.Rows.Count == 0 ? 0 : Convert.ToInt32(dt.Rows[0]["顾客ID"]);
             lbl_顾客.Text = dt.Rows.Count == 0 ? "" : dt.Rows[0]["顾客名称"].ToString();
             if (dt.Rows.Count == 0 && is提示)
