@@ -181,18 +181,23 @@ namespace Frame
         }
 
         /// <summary>
-        /// 浮动的“选择商品”按钮（dgv_Main 的子控件）放在当前行品名格的右端；表格只读时隐藏
+        /// 浮动的“选择商品”按钮（dgv_Main 的子控件）放在当前行品名格的右端，没有当前行时在品名列的第一行；表格只读时隐藏
         /// </summary>
         protected void ReSet_btn_选择商品_position()
         {
             DataGridView dgv = (DataGridView)Controls.Find("dgv_Main", true)[0];
             Control btn = Controls.Find("btn_选择商品", true)[0];
-            if (dgv.CurrentCell == null || dgv.ReadOnly)
+            if (dgv.ReadOnly)
             {
                 btn.Visible = false;
                 return;
             }
-            System.Drawing.Rectangle r = dgv.GetCellDisplayRectangle(dgv.Columns["品名"].Index, dgv.CurrentCell.RowIndex, false);
+            System.Drawing.Rectangle r = dgv.CurrentCell != null ? dgv.GetCellDisplayRectangle(dgv.Columns["品名"].Index, dgv.CurrentCell.RowIndex, false)
+                : dgv.GetColumnDisplayRectangle(dgv.Columns["品名"].Index, false);
+            if (dgv.CurrentCell == null)
+            {
+                r = new System.Drawing.Rectangle(r.Left, dgv.ColumnHeadersHeight, r.Width, dgv.RowTemplate.Height);
+            }
             btn.SetBounds(r.Right - btn.Width, r.Top, btn.Width, r.Height);
             btn.Visible = r.Width > 0;
         }

@@ -74,6 +74,19 @@ namespace Program.Tests
                 Frm_分批盘点 分批 = Application.OpenForms.OfType<Frm_分批盘点>().Last();
                 Assert.Equal(稿.盘点ID, 分批._oPanDianA.盘点ID);
                 分批.Close();
+                Button 新盘点 = UI.字段<Button>(frm, "btn_新盘点");
+                int 窗口数 = Application.OpenForms.Count;
+                UI.对话框<FrmD_盘点方式>(() => 新盘点.PerformClick(), dlg => { });
+                Assert.Equal(窗口数, Application.OpenForms.Count);
+                UI.对话框<FrmD_盘点方式>(() => 新盘点.PerformClick(), dlg =>
+                {
+                    UI.字段<RadioButton>(dlg, "rad_简易").Checked = true;
+                    UI.点击(dlg, "btn_Ok_Click");
+                });
+                using (Frm_简易盘点 新 = Application.OpenForms.OfType<Frm_简易盘点>().Last())
+                {
+                    Assert.Equal(new object[] { "简易", 0 }, new object[] { frm._type_盘点方式, 新._oPanDianA.盘点ID });
+                }
                 frm._type_盘点方式 = "简易";
                 UI.点击(frm, "btn_打开_Click");
             }

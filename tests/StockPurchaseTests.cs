@@ -80,7 +80,9 @@ namespace Program.Tests
             using (Frm_InLib_EditNew frm = UI.打开<Frm_InLib_EditNew>())
             {
                 DataGridView dgv = UI.字段<DataGridView>(frm, "dgv_Main");
-                UI.对话框<FrmD_InLib_EditNew_选择分类>(() => UI.点击(frm, "btn_选择商品_Click"), dlg =>
+                Button btn = UI.字段<Button>(frm, "btn_选择商品");
+                Assert.True(btn.Visible);
+                UI.对话框<FrmD_InLib_EditNew_选择分类>(() => btn.PerformClick(), dlg =>
                 {
                     TreeView tree = UI.字段<TreeView>(dlg, "tree_分类");
                     tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == t.名称);
@@ -89,7 +91,6 @@ namespace Program.Tests
                 Assert.Equal(new[] { "甲", "乙" }, 列(dgv, "品名"));
                 Assert.Equal(new[] { "5", "6" }, 列(dgv, "进价").Select(s => decimal.Parse(s).ToString("0")));
 
-                Button btn = UI.字段<Button>(frm, "btn_选择商品");
                 dgv.CurrentCell = dgv.Rows[1].Cells["品名"];
                 dgv.Columns["条码"].Width += 40;
                 System.Drawing.Rectangle cell = dgv.GetCellDisplayRectangle(dgv.Columns["品名"].Index, 1, false);

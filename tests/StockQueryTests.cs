@@ -43,6 +43,7 @@ namespace Program.Tests
             using (FrmQ_NowLib frm = UI.打开<FrmQ_NowLib>())
             {
                 DataGridView 明细 = UI.字段<DataGridView>(frm, "dgv_明细"), 汇总 = UI.字段<DataGridView>(frm, "dgv_汇总");
+                Assert.Same(UI.字段<TabPage>(frm, "page_明细"), UI.字段<TabControl>(frm, "tab_结果").SelectedTab);
                 TreeView tree = UI.字段<TreeView>(frm, "tree_Goods");
                 tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == p);
                 Assert.Equal(3, 列(明细, "品名").Length);
@@ -101,7 +102,7 @@ namespace Program.Tests
                 new db_Goods().SaveDb(g, true);
             }
             new db_GoodsBili().SaveDb(new o_GoodsBili { 上级ID = 箱.商品ID, 下级ID = 瓶.商品ID, 拆分比例 = 12 }, true);
-            new db_NowLib().SaveDb(new o_NowLib { 商品ID = 箱.商品ID, 仓库ID = 1, 数量 = 5 }, true);
+            new db_NowLib().SaveDb(new o_NowLib { 商品ID = 箱.商品ID, 仓库ID = 1, 数量 = 5, 进价 = 24, 批号 = "K14" }, true);
             Func<o_Goods, decimal> 库存 = g => Convert.ToDecimal(new db_NowLib().ExecuteScalar("SELECT COALESCE(SUM([数量]), 0) FROM [NowLib] WHERE [商品ID] = @p0", g.商品ID));
             using (Frm_拆分合并 frm = UI.打开<Frm_拆分合并>())
             {
@@ -113,6 +114,8 @@ namespace Program.Tests
                 UI.字段<NumericUpDown>(frm, "num_拆分数量").Value = 2M;
                 UI.调用(frm, "dgv_Main_CellMouseDoubleClick", dgv, new DataGridViewCellMouseEventArgs(1, dgv.CurrentRow.Index, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
                 Assert.Equal(new[] { 3M, 24M }, new[] { 库存(箱), 库存(瓶) });
+                System.Data.DataRow 瓶批 = new db_NowLib().Select("SELECT * FROM [NowLib] WHERE [商品ID] = @p0", 瓶.商品ID).Tables[0].Rows[0];
+                Assert.Equal(new object[] { "K14", 2M }, new object[] { 瓶批["批号"], Convert.ToDecimal(瓶批["进价"]) });
 
                 TreeView tree = UI.字段<TreeView>(frm, "Tree_Goods");
                 tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == p + "箱");

@@ -94,6 +94,7 @@ namespace Program.Tests
                 new db_Zhang_Out_Order().SaveDb(new o_Zhang_Out_Order { 订单票ID = o.订单票ID, 商品ID = g.商品ID, 数量 = 3, 售价 = 7 }, true);
             }
             o_Piao_Out 出审 = 销售单(p + "出审", "草稿", DateTime.Today, g, 审.订单票ID);
+            o_Piao_Out 出已审 = 销售单(p + "出已审", "已审核", DateTime.Today, g, 审.订单票ID);
             o_Piao_Out 出完 = 销售单(p + "出完", "已审核", DateTime.Today, g, 完.订单票ID);
             using (Frm_OutOrder frm = UI.打开<Frm_OutOrder>())
             {
@@ -121,10 +122,22 @@ namespace Program.Tests
                 Frm_OutLib_Edit 出 = Application.OpenForms.OfType<Frm_OutLib_Edit>().Last();
                 Assert.Equal(new object[] { 出审.销售票ID, false }, new object[] { 出._oPiaoOut.销售票ID, UI.字段<DataGridView>(出, "dgv_Main").ReadOnly });
                 出.Close();
+                项(frm, "lstv_出库单_审核订单", p + "出已审").Selected = true;
+                UI.点击(frm, "btn_打开入库单_Click");
+                出 = Application.OpenForms.OfType<Frm_OutLib_Edit>().Last();
+                Assert.Equal(new object[] { 出已审.销售票ID, true }, new object[] { 出._oPiaoOut.销售票ID, UI.字段<DataGridView>(出, "dgv_Main").ReadOnly });
+                出.Close();
                 UI.点击(frm, "btn_查看入库单_Click");
                 出 = Application.OpenForms.OfType<Frm_OutLib_Edit>().Last();
                 Assert.Equal(new object[] { 出完.销售票ID, true }, new object[] { 出._oPiaoOut.销售票ID, UI.字段<DataGridView>(出, "dgv_Main").ReadOnly });
                 出.Close();
+
+                UI.字段<ListView>(frm, "lstv_出库单_审核订单").SelectedItems.Clear();
+                UI.字段<ListView>(frm, "lstv_入库单_完成订单").SelectedItems.Clear();
+                int 窗口数 = Application.OpenForms.Count;
+                UI.点击(frm, "btn_打开入库单_Click");
+                UI.点击(frm, "btn_查看入库单_Click");
+                Assert.Equal(窗口数, Application.OpenForms.Count);
             }
         }
     }

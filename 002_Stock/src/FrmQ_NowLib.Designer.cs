@@ -47,10 +47,10 @@ namespace Stock
             this.tree_Goods.Width = 180;
             this.tree_Goods.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tree_Goods_AfterSelect);
             this.tab_结果.Name = "tab_结果";
-            this.tab_结果.Controls.Add(this.page_分组);
-            this.tab_结果.Controls.Add(this.page_积压);
-            this.tab_结果.Controls.Add(this.page_汇总);
             this.tab_结果.Controls.Add(this.page_明细);
+            this.tab_结果.Controls.Add(this.page_汇总);
+            this.tab_结果.Controls.Add(this.page_积压);
+            this.tab_结果.Controls.Add(this.page_分组);
             this.page_明细.Name = "page_明细";
             this.page_明细.Text = "库存明细";
             this.page_明细.Controls.Add(this.dgv_明细);

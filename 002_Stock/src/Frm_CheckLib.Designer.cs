@@ -16,6 +16,7 @@ namespace Stock
             this.SuspendLayout();
             this.btn_新盘点.Name = "btn_新盘点";
             this.btn_新盘点.Text = "新盘点";
+            this.btn_新盘点.Click += new System.EventHandler(this.btn_新盘点_Click);
             this.btn_查询.Name = "btn_查询";
             this.btn_查询.Text = "查询";
             this.btn_查询.Click += new System.EventHandler(this.btn_查询_Click);

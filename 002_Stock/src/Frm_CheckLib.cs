@@ -113,5 +113,28 @@ namespace Stock
         {
             Open_草稿票();
         }
+
+        /// <summary>
+        /// 新盘点：先选盘点方式，确定后在该方式的窗口中开始新的盘点
+        /// </summary>
+        private void btn_新盘点_Click(object sender, EventArgs e)
+        {
+            using (FrmD_盘点方式 dlg = new FrmD_盘点方式())
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                _type_盘点方式 = dlg._Type_盘点方式;
+            }
+            if (_type_盘点方式 == "简易")
+            {
+                new Frm_简易盘点().Show();
+            }
+            else
+            {
+                new Frm_分批盘点().Show();
+            }
+        }
     }
 }

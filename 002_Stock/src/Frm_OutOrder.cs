@@ -120,14 +120,23 @@ namespace Stock
             new Frm_OutOrder_Edit(选中ID(lstv_已完成), true).Show();
         }
 
+        /// <summary>打开选中的销售单：草稿可编辑，已审核只读；没有选中时什么也不做</summary>
         private void btn_打开入库单_Click(object sender, EventArgs e)
         {
-            new Frm_OutLib_Edit(Convert.ToInt32(选中ID(lstv_出库单_审核订单)), false).Show();
+            string id = 选中ID(lstv_出库单_审核订单);
+            if (id != "")
+            {
+                new Frm_OutLib_Edit(Convert.ToInt32(id), Convert.ToString(new Parameters.db_Piao_Out().ExecuteScalar(
+                    "SELECT [票状态] FROM [Piao_Out] WHERE [销售票ID] = @p0", id)) == "已审核").Show();
+            }
         }
 
         private void btn_查看入库单_Click(object sender, EventArgs e)
         {
-            new Frm_OutLib_Edit(Convert.ToInt32(选中ID(lstv_入库单_完成订单)), true).Show();
+            if (选中ID(lstv_入库单_完成订单) != "")
+            {
+                new Frm_OutLib_Edit(Convert.ToInt32(选中ID(lstv_入库单_完成订单)), true).Show();
+            }
         }
 
         private void btn_查询已完成_Click(object sender, EventArgs e)

@@ -52,7 +52,7 @@ namespace Stock
         }
 
         /// <summary>
-        /// 把选中商品按拆分比例拆成下级商品：从它的第一批库存减去数量，下级商品在同仓库按比例增加，记一张拆分单
+        /// 把选中商品按拆分比例拆成下级商品：从它的第一批库存减去数量，下级商品在同仓库按比例增加（新建的批次取上级批次的批号和按比例分摊的进价），记一张拆分单
         /// </summary>
         private void btn_拆分_Click(object sender, EventArgs e)
         {
@@ -81,7 +81,8 @@ namespace Stock
                 if (db.Execute("UPDATE [NowLib] SET [数量] = [数量] + @p0 WHERE [库存ID] = (SELECT MIN([库存ID]) FROM [NowLib] WHERE [商品ID] = @p1 AND [仓库ID] = @p2)",
                     下级数量, b["下级ID"], n["仓库ID"]) == 0)
                 {
-                    db.SaveDb(new Parameters.o_NowLib { 商品ID = Convert.ToInt32(b["下级ID"]), 仓库ID = piao.仓库ID, 数量 = 下级数量, 入库日期 = DateTime.Now }, true);
+                    db.SaveDb(new Parameters.o_NowLib { 商品ID = Convert.ToInt32(b["下级ID"]), 仓库ID = piao.仓库ID, 数量 = 下级数量, 入库日期 = DateTime.Now,
+                        批号 = piao.批号, 进价 = Convert.ToDecimal(n["进价"]) / Convert.ToDecimal(b["拆分比例"]) }, true);
                 }
                 new Parameters.db_Zhang_Change().SaveDb(new Parameters.o_Zhang_Change { 转换票ID = piao.转换票ID, 商品ID = Convert.ToInt32(b["下级ID"]),
                     仓库ID = piao.仓库ID, 数量 = 下级数量 }, true);
