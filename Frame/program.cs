@@ -25,7 +25,7 @@ public static class program
     /// <summary>数据库文件的完整路径</summary>
     public static string 数据库文件;
 
-    /// <summary>启动时读出的连接字符串，按名称</summary>
+    /// <summary>启动时读出的程序自己的连接字符串（enum_连接方式 各项），按名称</summary>
     public static System.Collections.Generic.Dictionary<string, ConnectionStringSettings> 连接 =
         new System.Collections.Generic.Dictionary<string, ConnectionStringSettings>();
 
@@ -42,7 +42,10 @@ public static class program
         AppDomain.CurrentDomain.SetData("DataDirectory", AppDomain.CurrentDomain.BaseDirectory);
         foreach (ConnectionStringSettings c in ConfigurationManager.ConnectionStrings)
         {
-            连接[c.Name] = c;
+            if (Enum.IsDefined(typeof(enum_连接方式), c.Name))
+            {
+                连接[c.Name] = c;
+            }
         }
         ConnectionStringSettings cs = 连接[base_db.enum_数据连接.ToString()];
         DbConnectionStringBuilder sb = new DbConnectionStringBuilder { ConnectionString = cs.ConnectionString };

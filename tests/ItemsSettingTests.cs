@@ -173,6 +173,7 @@ namespace Program.Tests
                 Assert.Equal(4, 数量(甲.仓库ID));
 
                 UI.点击(frm, "btn连接数据库_Click");
+                UI.点击(frm, "btn连接数据库_Click");
                 Assert.Contains("已锁定", UI.字段<Label>(frm, "lbl状态").Text);
                 UI.对话框<Form>(() => UI.点击(frm, "btn库存增加_Click"), dlg => { });
                 Assert.StartsWith("被锁定", (string)Frm_TestAction.Sql_Log[Frm_TestAction.Sql_Log.Count - 1]);
@@ -182,7 +183,24 @@ namespace Program.Tests
                 Assert.Contains("卡" + 库存.库存ID, File.ReadAllLines(FM100.Writer.文件));
                 frm.Close();
             }
-            Assert.Equal(4, 数量(甲.仓库ID));
+            db.Execute("UPDATE [NowLib] SET [数量] = [数量] - 1 WHERE [仓库ID] = @p0", 甲.仓库ID);
+            Assert.Equal(3, 数量(甲.仓库ID));
+        }
+
+        [Fact]
+        public void I8_tips_text_and_log_date_sets_auto_search()
+        {
+            using (FrmD_Tips frm = new FrmD_Tips { _TipText = "请先选择仓库" })
+            {
+                frm.Show();
+                Assert.Equal("请先选择仓库", UI.字段<Label>(frm, "lblTip").Text);
+            }
+            using (Frm_LogManage frm = UI.打开<Frm_LogManage>())
+            {
+                Assert.False(frm.blnAutoSearch);
+                UI.字段<DateTimePicker>(frm, "dtp开始").Value = DateTime.Today.AddDays(-3);
+                Assert.True(frm.blnAutoSearch);
+            }
         }
     }
 }

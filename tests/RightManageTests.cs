@@ -39,7 +39,12 @@ namespace Program.Tests
 
                 UI.字段<TextBox>(frm, "txtQuery").Text = op;
                 UI.调用(frm, "linkIQuery_LinkClicked", frm, EventArgs.Empty);
-                grid.Rows[0].Cells["选择"].Value = true;
+                // 像鼠标那样点击勾选框：按下、抬起、单击
+                System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(0, 0, false);
+                MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+                UI.调用(grid, "OnMouseDown", m);
+                UI.调用(grid, "OnMouseUp", m);
+                UI.调用(grid, "OnMouseClick", m);
                 Assert.Equal(new[] { op }, UI.字段<ListView>(frm, "listView选中").Items.Cast<ListViewItem>().Select(i => i.Text));
                 Assert.Equal("选中 1 个", UI.字段<Label>(frm, "lbl计数").Text);
 
@@ -106,6 +111,15 @@ namespace Program.Tests
             {
                 GlobalObject.g_UserInfo = null;
             }
+        }
+
+        [Fact]
+        public void R6_linked_function_dialog_opens_and_closes()
+        {
+            FrmD_关联功能ID frm = UI.打开<FrmD_关联功能ID>();
+            Assert.True(frm.Visible);
+            UI.字段<Button>(frm, "btnClose").PerformClick();
+            Assert.True(frm.IsDisposed);
         }
     }
 }

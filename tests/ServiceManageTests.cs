@@ -104,7 +104,7 @@ namespace Program.Tests
                 {
                     Assert.Equal("甲卡", dlg.txt_新海卡号.Text);
                     UI.点击(dlg, "btn_刷新数据库名称列表_Click");
-                    Assert.Contains("test.db", dlg.cb_数据库名称.Items.Cast<string>());
+                    Assert.Equal(new[] { "test.db" }, dlg.cb_数据库名称.Items.Cast<string>());
                     dlg.cb_数据库名称.SelectedItem = "test.db";
                     Assert.Equal("test.db", dlg.cb_数据库名称.Text);
                     UI.点击(dlg, "btn_确定_Click");

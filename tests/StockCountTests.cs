@@ -128,5 +128,22 @@ namespace Program.Tests
                 Assert.Contains(甲.品名, 列(UI.字段<DataGridView>(frm, "dgv_库存"), "品名"));
             }
         }
+
+        [Fact]
+        public void K3_date_dialog_gives_its_dates_and_serial_dialog_focuses_its_box()
+        {
+            using (FrmD_选择日期 frm = UI.打开<FrmD_选择日期>())
+            {
+                UI.字段<DateTimePicker>(frm, "dtp_开始").Value = new DateTime(2026, 3, 1);
+                UI.字段<DateTimePicker>(frm, "dtp_结束").Value = new DateTime(2026, 3, 31);
+                UI.点击(frm, "btn_Ok_Click");
+                Assert.Equal(new[] { "2026-03-01", "2026-03-31" }, new[] { frm._BegionDate, frm._EndDate });
+            }
+            using (FrmD_用序列号选商品 frm = UI.打开<FrmD_用序列号选商品>())
+            {
+                Application.DoEvents();
+                Assert.Same(UI.字段<TextBox>(frm, "txt_序列号"), frm.ActiveControl);
+            }
+        }
     }
 }

@@ -112,6 +112,7 @@ namespace Program.Tests
             {
                 DataGridView dgv = UI.字段<DataGridView>(frm, "dgv_Main");
                 DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["资产分类ID"].Value) == zc.资产分类ID);
+                Assert.True(row.Cells["金额"].ReadOnly);
                 dgv.CurrentCell = row.Cells["名称"];
                 row.Cells["名称"].Value = "银行卡";
                 UI.调用(frm, "dgv_Main_CellDoubleClick", dgv, new DataGridViewCellEventArgs(2, row.Index));

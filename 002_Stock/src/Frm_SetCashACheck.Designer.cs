@@ -38,6 +38,7 @@ namespace Stock
             this.金额.Name = "金额";
             this.金额.HeaderText = "金额";
             this.金额.DataPropertyName = "金额";
+            this.金额.ReadOnly = true;
             this.备注.Name = "备注";
             this.备注.HeaderText = "备注";
             this.备注.DataPropertyName = "备注";

@@ -81,10 +81,14 @@ namespace ItemsSetting
         #endregion
         #region 公用方法
         /// <summary>
-        /// 打开程序的数据库，并报告
+        /// 打开程序的数据库（先关闭已有的连接，放开它的锁），并报告
         /// </summary>
         private void IniSQL数据库()
         {
+            if (_conn != null)
+            {
+                _conn.Dispose();
+            }
             _conn = Frame.Database.base_db.GetConnection();
             lbl状态.Text = "数据库已连接：" + _conn.DataSource;
         }

@@ -46,6 +46,13 @@ namespace RightManage
             setListViewAndcount();
         }
 
+        /// <summary>
+        /// 勾选框一点击就提交编辑，使上面两个事件立即触发（Mono 在提交前都不触发）
+        /// </summary>
+        private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            dataGridView1.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
          
         #endregion
 
