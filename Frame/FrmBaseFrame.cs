@@ -192,12 +192,10 @@ namespace Frame
                 btn.Visible = false;
                 return;
             }
-            System.Drawing.Rectangle r = dgv.CurrentCell != null ? dgv.GetCellDisplayRectangle(dgv.Columns["品名"].Index, dgv.CurrentCell.RowIndex, false)
-                : dgv.GetColumnDisplayRectangle(dgv.Columns["品名"].Index, false);
-            if (dgv.CurrentCell == null)
-            {
-                r = new System.Drawing.Rectangle(r.Left, dgv.ColumnHeadersHeight, r.Width, dgv.RowTemplate.Height);
-            }
+            int col = dgv.Columns["品名"].Index;
+            System.Drawing.Rectangle r = dgv.GetColumnDisplayRectangle(col, false);
+            r = dgv.CurrentCell != null ? dgv.GetCellDisplayRectangle(col, dgv.CurrentCell.RowIndex, false)
+                : new System.Drawing.Rectangle(r.Left, dgv.ColumnHeadersHeight, r.Width, dgv.RowTemplate.Height);
             btn.SetBounds(r.Right - btn.Width, r.Top, btn.Width, r.Height);
             btn.Visible = r.Width > 0;
         }
