@@ -93,6 +93,8 @@ namespace Program.Tests
 
                 dgv.CurrentCell = dgv.Rows[0].Cells["顾客名称"];
                 UI.调用(frm, "dgv明细_MouseClick", dgv, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                Assert.Equal("", UI.字段<TextBox>(frm, "txt详情").Text);
+                UI.调用(frm, "dgv明细_CellDoubleClick", dgv, new DataGridViewCellEventArgs(0, 0));
                 Assert.Contains("联系电话：13800000001", UI.字段<TextBox>(frm, "txt详情").Text);
 
                 UI.字段<TextBox>(frm, "txt连动").Text = "李";
@@ -121,7 +123,8 @@ namespace Program.Tests
                 Assert.Equal(new[] { p + "乙" }, 列(dgv, "品名"));
 
                 UI.字段<TextBox>(frm, "txt批量改价").Text = "2";
-                UI.点击(frm, "menu批量改价1_Click");
+                UI.调用(frm, "txt批量改价_KeyDown", frm, new KeyEventArgs(Keys.D2));
+                UI.调用(frm, "txt批量改价_KeyDown", frm, new KeyEventArgs(Keys.Enter));
                 UI.点击(frm, "btn批量改价_Click");
                 Assert.Equal(22.44M, Convert.ToDecimal(new db_Goods().ExecuteScalar("SELECT [零售价] FROM [Goods] WHERE [品名] = @p0", p + "乙")));
                 DataTable 记录 = new db_PriceChange().Select("SELECT c.* FROM [PriceChange] c JOIN [Goods] g ON g.[商品ID] = c.[商品ID] WHERE g.[品名] = @p0 ORDER BY c.[调价记录ID]", p + "乙").Tables[0];

@@ -66,7 +66,6 @@ namespace ItemsSetting
             this.dgv明细.AllowUserToAddRows = false;
             this.dgv明细.ReadOnly = true;
             this.dgv明细.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgv明细.ContextMenuStrip = this.contextMenuStrip1;
             this.顾客ID.Name = "顾客ID";
             this.顾客ID.HeaderText = "顾客ID";
             this.顾客ID.DataPropertyName = "顾客ID";

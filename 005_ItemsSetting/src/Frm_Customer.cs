@@ -44,8 +44,8 @@ namespace ItemsSetting
         }
  
         /// <summary>
-        /// Both a single click and a double click open the update menu, so a double click triggers
-        /// it more than once.
+        /// A double click opens the update menu; a single click only selects, and a right click
+        /// opens it too.
         /// </summary>
         private void dgv明细_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -59,7 +59,10 @@ namespace ItemsSetting
 
         private void dgv明细_MouseClick(object sender, MouseEventArgs e)
         {
-            this.menu更新.PerformClick();
+            if (e.Button == MouseButtons.Right)
+            {
+                this.menu更新.PerformClick();
+            }
         }
 
         private void btn连动_Click(object sender, EventArgs e)

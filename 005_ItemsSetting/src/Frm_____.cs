@@ -66,11 +66,14 @@ namespace ItemsSetting
         }
 
         /// <summary>
-        /// No key filter is applied, so every key press re-runs the barcode lookup, not only Enter.
+        /// Enter runs the barcode lookup once the whole barcode is typed.
         /// </summary>
         private void txt条码定位_KeyDown(object sender, KeyEventArgs e)
         {
-            this.menu条码定位.PerformClick();
+            if (e.KeyCode == Keys.Enter)
+            {
+                this.menu条码定位.PerformClick();
+            }
         }
 
         /// <summary>
@@ -105,11 +108,14 @@ namespace ItemsSetting
         }
 
         /// <summary>
-        /// No key filter is applied, so any key press triggers the batch price change menu item.
+        /// Enter runs the batch price change menu item once the whole amount is typed.
         /// </summary>
         private void txt批量改价_KeyDown(object sender, KeyEventArgs e)
         {
-            this.menu批量改价1.PerformClick();
+            if (e.KeyCode == Keys.Enter)
+            {
+                this.menu批量改价1.PerformClick();
+            }
         }
 
         #region 自动加载
