@@ -36,6 +36,12 @@ namespace Frame
             get { return 找表格(this); }
         }
 
+        /// <summary>单据的明细表格 dgv_Main</summary>
+        private DataGridView dgv单据明细
+        {
+            get { return (DataGridView)Controls.Find("dgv_Main", true)[0]; }
+        }
+
         private static DataGridView 找表格(Control ctl)
         {
             foreach (Control child in ctl.Controls)
@@ -185,7 +191,7 @@ namespace Frame
         /// </summary>
         protected void ReSet_btn_选择商品_position()
         {
-            DataGridView dgv = (DataGridView)Controls.Find("dgv_Main", true)[0];
+            DataGridView dgv = dgv单据明细;
             Control btn = Controls.Find("btn_选择商品", true)[0];
             if (dgv.ReadOnly)
             {
@@ -220,7 +226,7 @@ namespace Frame
         /// </summary>
         protected void goodsPriceFor_赠品设置(bool is赠品)
         {
-            DataGridViewRow row = ((DataGridView)Controls.Find("dgv_Main", true)[0]).CurrentRow;
+            DataGridViewRow row = dgv单据明细.CurrentRow;
             if (row != null)
             {
                 row.Cells["赠品标志"].Value = is赠品 ? 1 : 0;
@@ -234,7 +240,7 @@ namespace Frame
         protected void set_刷新合计()
         {
             decimal 数量合计 = 0, 金额合计 = 0;
-            foreach (DataGridViewRow row in ((DataGridView)Controls.Find("dgv_Main", true)[0]).Rows)
+            foreach (DataGridViewRow row in dgv单据明细.Rows)
             {
                 decimal 数量 = System.Convert.ToDecimal(row.Cells["数量"].Value is System.DBNull ? 0 : row.Cells["数量"].Value ?? 0);
                 decimal 金额 = 数量 * System.Convert.ToDecimal(row.Cells["卖价"].Value is System.DBNull ? 0 : row.Cells["卖价"].Value ?? 0);
@@ -250,12 +256,9 @@ namespace Frame
         /// </summary>
         protected void Show_图片()
         {
-            DataGridViewRow row = ((DataGridView)Controls.Find("dgv_Main", true)[0]).CurrentRow;
+            DataGridViewRow row = dgv单据明细.CurrentRow;
             PictureBox pic = (PictureBox)Controls.Find("pic_商品", true)[0];
-            System.Data.DataTable dt = row == null ? null : new Parameters.db_Picture().Select("SELECT [content] FROM [Picture] WHERE [图片编号] = @p0",
-                "商品" + row.Cells["商品ID"].Value).Tables[0];
-            pic.Image = dt != null && dt.Rows.Count > 0 && dt.Rows[0]["content"] is byte[]
-                ? System.Drawing.Image.FromStream(new System.IO.MemoryStream((byte[])dt.Rows[0]["content"])) : null;
+            pic.Image = row == null ? null : new Parameters.db_Picture().Select图片("商品" + row.Cells["商品ID"].Value);
             pic.Visible = pic.Image != null;
         }
 

@@ -61,5 +61,13 @@ namespace Parameters
         {
             return this.UpdateDb(obj1);
         }
+
+        /// <summary>图片编号对应的图片；没有时为 null</summary>
+        public System.Drawing.Image Select图片(string 图片编号)
+        {
+            DataTable dt = Select("SELECT [content] FROM [Picture] WHERE [图片编号] = @p0", 图片编号).Tables[0];
+            return dt.Rows.Count > 0 && dt.Rows[0]["content"] is byte[]
+                ? System.Drawing.Image.FromStream(new System.IO.MemoryStream((byte[])dt.Rows[0]["content"])) : null;
+        }
     }
 }

@@ -106,10 +106,10 @@ namespace ItemsSetting
             imageList头像.Images.Clear();
             foreach (System.Data.DataRow row in dt.Rows)
             {
-                System.Data.DataTable pic = new db_Picture().Select("SELECT [content] FROM [Picture] WHERE [图片编号] = @p0", "顾客" + row["顾客ID"]).Tables[0];
-                if (pic.Rows.Count > 0 && pic.Rows[0]["content"] is byte[])
+                System.Drawing.Image 头像 = new db_Picture().Select图片("顾客" + row["顾客ID"]);
+                if (头像 != null)
                 {
-                    imageList头像.Images.Add(row["顾客ID"].ToString(), System.Drawing.Image.FromStream(new System.IO.MemoryStream((byte[])pic.Rows[0]["content"])));
+                    imageList头像.Images.Add(row["顾客ID"].ToString(), 头像);
                 }
                 lstv头像.Items.Add(row["顾客ID"].ToString(), row["顾客名称"].ToString(), row["顾客ID"].ToString());
             }
