@@ -20,29 +20,29 @@ namespace Parameters
         /// <summary>
         /// True marks an insert; the last two arguments are false and null.
         /// </summary>
-        public bool InsertDb(o_Picture obj1)
+        public bool InsertDb(o_Picture obj)
         {
-            return SaveDb(obj1, true, false, null);
+            return SaveDb(obj, true, false, null);
         }
 
-        public bool UpdateDb(o_Picture obj1)
+        public bool UpdateDb(o_Picture obj)
         {
-            return SaveDb(obj1, false, false, null);
+            return SaveDb(obj, false, false, null);
         }
 
         /// <summary>
         /// A null content is bound without a length; otherwise the byte count is passed, e.g. 2048
         /// bytes gives 2048u. The result is always true.
         /// </summary>
-        private bool SetParameterSqlite(IDbCommand cmd1, o_Picture obj1, byte[] content)
+        private bool SetParameterSqlite(IDbCommand cmd, o_Picture obj, byte[] content)
         {
             if (content == null)
             {
-                base.SetParameter(cmd1, "p8_content", content);
+                base.SetParameter(cmd, "p8_content", content);
             }
             else
             {
-                base.SetParameter(cmd1, "p8_content", content, (uint)content.Length);
+                base.SetParameter(cmd, "p8_content", content, (uint)content.Length);
             }
 
             return true;
@@ -50,16 +50,16 @@ namespace Parameters
         /// <summary>
         /// Alias of InsertDb.
         /// </summary>
-        public bool Insert(o_Picture obj1)
+        public bool Insert(o_Picture obj)
         {
-            return this.InsertDb(obj1);
+            return this.InsertDb(obj);
         }
         /// <summary>
         /// Alias of UpdateDb.
         /// </summary>
-        public bool Update(o_Picture obj1)
+        public bool Update(o_Picture obj)
         {
-            return this.UpdateDb(obj1);
+            return this.UpdateDb(obj);
         }
 
         /// <summary>图片编号对应的图片；没有时为 null</summary>

@@ -11,22 +11,22 @@ namespace Parameters
         /// <summary>
         /// Passes true to SaveDb for an insert; UpdateDb passes false.
         /// </summary>
-        public bool InsertDb(o_SQL_Server obj1)
+        public bool InsertDb(o_SQL_Server obj)
         {
-            return SaveDb(obj1, true);
+            return SaveDb(obj, true);
         }
 
-        public bool UpdateDb(o_SQL_Server obj1)
+        public bool UpdateDb(o_SQL_Server obj)
         {
-            return SaveDb(obj1, false);
+            return SaveDb(obj, false);
         }
 
         /// <summary>
         /// Alias of InsertDb; both end in the same SaveDb call.
         /// </summary>
-        public bool Insert(o_SQL_Server obj1)
+        public bool Insert(o_SQL_Server obj)
         {
-            return this.InsertDb(obj1);
+            return this.InsertDb(obj);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Parameters
     public class db_YingSF_rec : base_db
     {
         /// <summary>
-        /// Passes false as the third flag to the inherited four-argument overload.
+        /// Passes false as the third flag to the four-argument overload below.
         /// </summary>
         public DataSet SelectYingFuByCond(string str_SupplierID, bool IsShowAllPiao, string strCond)
         {
@@ -17,7 +17,7 @@ namespace Parameters
         }
 
         /// <summary>
-        /// Passes false as the third flag to the inherited four-argument overload.
+        /// Passes false as the third flag to the four-argument overload below.
         /// </summary>
         public DataSet SelectYingShouByCond(string str_CustomerID, bool IsShowAllPiao, string strCond)
         {
