@@ -102,7 +102,7 @@ namespace Program.Tests
                 项(frm, "lstv_已审核", p + "审").Selected = true;
                 项(frm, "lstv_已完成", p + "完").Selected = true;
                 项(frm, "lstv_出库单_审核订单", p + "出审").Selected = true;
-                项(frm, "lstv_入库单_完成订单", p + "出完").Selected = true;
+                项(frm, "lstv_出库单_完成订单", p + "出完").Selected = true;
 
                 UI.调用(frm, "lstv_草稿_MouseDoubleClick", frm, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
                 Frm_OutOrder_Edit 草稿 = Application.OpenForms.OfType<Frm_OutOrder_Edit>().Last();
@@ -123,20 +123,20 @@ namespace Program.Tests
                 Assert.Equal(new object[] { 出审.销售票ID, false }, new object[] { 出._oPiaoOut.销售票ID, UI.字段<DataGridView>(出, "dgv_Main").ReadOnly });
                 出.Close();
                 项(frm, "lstv_出库单_审核订单", p + "出已审").Selected = true;
-                UI.点击(frm, "btn_打开入库单_Click");
+                UI.点击(frm, "btn_打开出库单_Click");
                 出 = Application.OpenForms.OfType<Frm_OutLib_Edit>().Last();
                 Assert.Equal(new object[] { 出已审.销售票ID, true }, new object[] { 出._oPiaoOut.销售票ID, UI.字段<DataGridView>(出, "dgv_Main").ReadOnly });
                 出.Close();
-                UI.点击(frm, "btn_查看入库单_Click");
+                UI.点击(frm, "btn_查看出库单_Click");
                 出 = Application.OpenForms.OfType<Frm_OutLib_Edit>().Last();
                 Assert.Equal(new object[] { 出完.销售票ID, true }, new object[] { 出._oPiaoOut.销售票ID, UI.字段<DataGridView>(出, "dgv_Main").ReadOnly });
                 出.Close();
 
                 UI.字段<ListView>(frm, "lstv_出库单_审核订单").SelectedItems.Clear();
-                UI.字段<ListView>(frm, "lstv_入库单_完成订单").SelectedItems.Clear();
+                UI.字段<ListView>(frm, "lstv_出库单_完成订单").SelectedItems.Clear();
                 int 窗口数 = Application.OpenForms.Count;
-                UI.点击(frm, "btn_打开入库单_Click");
-                UI.点击(frm, "btn_查看入库单_Click");
+                UI.点击(frm, "btn_打开出库单_Click");
+                UI.点击(frm, "btn_查看出库单_Click");
                 Assert.Equal(窗口数, Application.OpenForms.Count);
             }
         }

@@ -21,7 +21,7 @@ namespace Stock
             this.ClientSize = new System.Drawing.Size(300, 110);
             this.Controls.Add(this.pnl工具);
             this.Text = "积分调整";
-            this.Shown += new System.EventHandler(this.FrmD_SetJiFen_Shown);
+            this.Shown += new System.EventHandler(this.FrmD_积分调整_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

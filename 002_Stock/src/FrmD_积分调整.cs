@@ -16,7 +16,7 @@ namespace Stock
             global::program.Startup();
         }
 
-        private void FrmD_SetJiFen_Shown(object sender, EventArgs e)
+        private void FrmD_积分调整_Shown(object sender, EventArgs e)
         {
             // The points box gets focus when the dialog opens, so the amount can be typed at once.
             this.txt_调整积分.Focus();

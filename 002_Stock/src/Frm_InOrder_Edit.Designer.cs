@@ -79,7 +79,7 @@ namespace Stock
             this.Controls.Add(this.panel_PicTop);
             this.Text = "采购订单";
             this.Load += new System.EventHandler(this.Frm_InOrder_Edit_Load);
-            this.Shown += new System.EventHandler(this.Frm_InLib_Edit_Shown);
+            this.Shown += new System.EventHandler(this.Frm_InOrder_Edit_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -82,7 +82,7 @@ namespace Stock
         #endregion
 
         #region S 界面设置
-        private void Frm_InLib_Edit_Shown(object sender, EventArgs e)
+        private void Frm_InOrder_Edit_Shown(object sender, EventArgs e)
         {
             SetFirstFocus();
         }

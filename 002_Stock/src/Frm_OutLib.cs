@@ -40,7 +40,7 @@ namespace Stock
         private void Frm_OutLib_Load(object sender, EventArgs e)
         {
             Fill_票列表(lstv_草稿, new Parameters.db_Piao_Out().Select("SELECT * FROM [Piao_Out] WHERE [票状态] = '草稿'").Tables[0], "销售票ID");
-            refresh_List已入库();
+            refresh_List已收款();
         }
 
         private void btn_新票_Click(object sender, EventArgs e)
@@ -51,7 +51,7 @@ namespace Stock
         /// <summary>
         /// 列出所选日期的已审核销售单
         /// </summary>
-        private void refresh_List已入库()
+        private void refresh_List已收款()
         {
             Fill_票列表(lstv_已收款, new Parameters.db_Piao_Out().Select("SELECT * FROM [Piao_Out] WHERE [票状态] = '已审核' AND [日期] >= @p0 AND [日期] < @p1",
                 dtp_日期.Value.Date, dtp_日期.Value.Date.AddDays(1)).Tables[0], "销售票ID");
@@ -78,7 +78,7 @@ namespace Stock
         #region S 基于日期的重新查询
         private void btn_查询_Click(object sender, EventArgs e)
         {
-            refresh_List已入库();
+            refresh_List已收款();
         }
         #endregion
 
@@ -95,8 +95,8 @@ namespace Stock
 
         private void dtp_日期_ValueChanged(object sender, EventArgs e)
         {
-            // Changing the date reloads the list of stocked-in documents for the new date.
-            refresh_List已入库();
+            // Changing the date reloads the list of paid documents for the new date.
+            refresh_List已收款();
         }
 
         private void btn_打开_Click(object sender, EventArgs e)

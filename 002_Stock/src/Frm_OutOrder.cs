@@ -60,7 +60,7 @@ namespace Stock
 
         private void lstv_出库单_审核订单_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            this.btn_打开入库单.PerformClick();
+            this.btn_打开出库单.PerformClick();
         }
 
         private void lstv_已完成_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -97,7 +97,7 @@ namespace Stock
 
         private void lstv_已完成_SelectedIndexChanged(object sender, EventArgs e)
         {
-            refresh_出库单(lstv_已完成, lstv_入库单_完成订单);
+            refresh_出库单(lstv_已完成, lstv_出库单_完成订单);
         }
 
         private void btn_新票_Click(object sender, EventArgs e)
@@ -121,7 +121,7 @@ namespace Stock
         }
 
         /// <summary>打开选中的销售单：草稿可编辑，已审核只读；没有选中时什么也不做</summary>
-        private void btn_打开入库单_Click(object sender, EventArgs e)
+        private void btn_打开出库单_Click(object sender, EventArgs e)
         {
             string id = 选中ID(lstv_出库单_审核订单);
             if (id != "")
@@ -131,11 +131,11 @@ namespace Stock
             }
         }
 
-        private void btn_查看入库单_Click(object sender, EventArgs e)
+        private void btn_查看出库单_Click(object sender, EventArgs e)
         {
-            if (选中ID(lstv_入库单_完成订单) != "")
+            if (选中ID(lstv_出库单_完成订单) != "")
             {
-                new Frm_OutLib_Edit(Convert.ToInt32(选中ID(lstv_入库单_完成订单)), true).Show();
+                new Frm_OutLib_Edit(Convert.ToInt32(选中ID(lstv_出库单_完成订单)), true).Show();
             }
         }
 
@@ -145,9 +145,9 @@ namespace Stock
             refresh_List已完成();
         }
 
-        private void lstv_入库单_完成订单_MouseDoubleClick(object sender, MouseEventArgs e)
+        private void lstv_出库单_完成订单_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            this.btn_查看入库单.PerformClick();
+            this.btn_查看出库单.PerformClick();
         }
     }
 }
