@@ -7,7 +7,7 @@ namespace Stock
 {
     public partial class Frm_ToLib_Edit : Frame.FrmBaseSizeFrame
     {
-        //使 外部可以调用入库单对象
+        //使 外部可以调用调库单对象
         public Parameters.o_Piao_To _oPiaoToA
         {
             // Lets other windows read the transfer document the form is editing.
