@@ -83,7 +83,7 @@ namespace Program.Tests
             new db_Picture().Insert(new o_Picture { 图片编号 = "顾客" + 甲.顾客ID, content = UI.图片() });
             using (Frm_Customer frm = UI.打开<Frm_Customer>())
             {
-                TreeView tree = UI.字段<TreeView>(frm, "uiTree商品分类");
+                TreeView tree = UI.字段<TreeView>(frm, "uiTree顾客类型");
                 tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == type.类型名称);
                 DataGridView dgv = UI.字段<DataGridView>(frm, "dgv明细");
                 Assert.Equal(new[] { "张三", "李四" }, 列(dgv, "顾客名称"));

@@ -6,10 +6,6 @@ namespace ItemsSetting
 {
     public partial class FrmD_LoadExcel_防重复字段 : Frame.FrmBaseDialog
     {
-         /// <summary>
-         /// Import dedup dialog defaults: no fields chosen, pinyin codes generated automatically,
-         /// and a query count of 160.
-         /// </summary>
          /// <summary>防重复的字段列表</summary>
          public string _str_字段列表;
          /// <summary>是否自动生成拼音码</summary>
@@ -17,6 +13,10 @@ namespace ItemsSetting
          /// <summary>查询数量</summary>
          public int _int_查询数量;
 
+         /// <summary>
+         /// Import dedup dialog defaults: no fields chosen, pinyin codes generated automatically,
+         /// and a query count of 160.
+         /// </summary>
          public FrmD_LoadExcel_防重复字段()
         {
             _str_字段列表 = "";

@@ -6,12 +6,12 @@ namespace ItemsSetting
 {
     public partial class FrmD_Tips : Frame.FrmBaseDialog
     {
-        /// <summary>
-        /// The tip text starts empty, not null.
-        /// </summary>
         /// <summary>提示文字</summary>
         public string _TipText;
 
+        /// <summary>
+        /// The tip text starts empty, not null.
+        /// </summary>
         public FrmD_Tips()
         {
             _TipText = "";

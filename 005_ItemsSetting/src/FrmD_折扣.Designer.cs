@@ -10,7 +10,7 @@ namespace ItemsSetting
             this.SuspendLayout();
             this.ClientSize = new System.Drawing.Size(320, 140);
             this.Text = "折扣";
-            this.Load += new System.EventHandler(this.固定折扣_Load);
+            this.Load += new System.EventHandler(this.FrmD_折扣_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -16,7 +16,7 @@ namespace ItemsSetting
             InitializeComponent();
         }
 
-         private void 固定折扣_Load(object sender, EventArgs e)
+         private void FrmD_折扣_Load(object sender, EventArgs e)
          { 
          }
     }

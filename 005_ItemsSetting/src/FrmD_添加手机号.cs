@@ -9,15 +9,15 @@ namespace ItemsSetting
 {
     public partial class FrmD_添加手机号 : Frame.FrmBaseDialog
     {
-        /// <summary>
-        /// Name and phone start as empty strings rather than null, so reading them before input is
-        /// safe for string operations.
-        /// </summary>
         /// <summary>姓名</summary>
         public string str_姓名;
         /// <summary>手机号</summary>
         public string str_手机号;
 
+        /// <summary>
+        /// Name and phone start as empty strings rather than null, so reading them before input is
+        /// safe for string operations.
+        /// </summary>
         public FrmD_添加手机号()
         {
             this.str_姓名 = "";

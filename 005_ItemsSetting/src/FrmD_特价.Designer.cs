@@ -10,7 +10,7 @@ namespace ItemsSetting
             this.SuspendLayout();
             this.ClientSize = new System.Drawing.Size(320, 140);
             this.Text = "特价";
-            this.Load += new System.EventHandler(this.固定售价_Load);
+            this.Load += new System.EventHandler(this.FrmD_特价_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -15,7 +15,7 @@ namespace ItemsSetting
         {
             InitializeComponent();
         }
-        private void 固定售价_Load(object sender, EventArgs e)
+        private void FrmD_特价_Load(object sender, EventArgs e)
         { 
         }
     }

@@ -16,9 +16,6 @@ namespace ItemsSetting
         }
 
         /// <summary>
-        /// Changing the selection recomputes the reminder period.
-        /// </summary>
-        /// <summary>
         /// 按所选时段设定日期范围，并列出生日（月日）在其中的顾客
         /// </summary>
         private void set生日提醒时间段()
@@ -33,6 +30,9 @@ namespace ItemsSetting
                 起, 止).Tables[0];
         }
 
+        /// <summary>
+        /// Changing the selection recomputes the reminder period.
+        /// </summary>
         private void pubData_SelectedIndexChanged(object sender, EventArgs e)
         {
             set生日提醒时间段();

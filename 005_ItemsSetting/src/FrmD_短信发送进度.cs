@@ -12,10 +12,6 @@ namespace ItemsSetting
     /// </summary>
     public partial class FrmD_短信发送进度 : Frame.FrmBaseDialog
     {
-        /// <summary>
-        /// SMS send-progress dialog. Collections start empty so sending with no numbers iterates
-        /// nothing.
-        /// </summary>
         /// <summary>要发送的手机号</summary>
         public List<string> list_手机号;
         /// <summary>短信发送</summary>
@@ -23,6 +19,10 @@ namespace ItemsSetting
         /// <summary>短信模板</summary>
         public Dictionary<string, string> dic_json模板;
 
+        /// <summary>
+        /// SMS send-progress dialog. Collections start empty so sending with no numbers iterates
+        /// nothing.
+        /// </summary>
         public FrmD_短信发送进度()
         {
             list_手机号 = new List<string>();

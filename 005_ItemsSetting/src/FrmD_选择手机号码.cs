@@ -15,15 +15,15 @@ namespace ItemsSetting
     /// </summary>
     public partial class FrmD_选择手机号码 : Frame.FrmBaseDialog
     {
-        /// <summary>
-        /// The list and the number string start empty, not null, so counting works before any
-        /// selection.
-        /// </summary>
         /// <summary>会员顾客的手机号</summary>
         public List<string> _array_会员顾客;
         /// <summary>输入的手机号（逗号、分号、空白或换行分隔）</summary>
         public string _str_手机号s;
 
+        /// <summary>
+        /// The list and the number string start empty, not null, so counting works before any
+        /// selection.
+        /// </summary>
         public FrmD_选择手机号码()
         {
             _array_会员顾客 = new List<string>();

@@ -16,7 +16,7 @@ namespace ItemsSetting
             this.imageList头像 = new System.Windows.Forms.ImageList();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
             this.menu更新 = new System.Windows.Forms.ToolStripMenuItem();
-            this.uiTree商品分类 = new System.Windows.Forms.TreeView();
+            this.uiTree顾客类型 = new System.Windows.Forms.TreeView();
             this.txt详情 = new System.Windows.Forms.TextBox();
             this.lstv头像 = new System.Windows.Forms.ListView();
             this.dgv明细 = new System.Windows.Forms.DataGridView();
@@ -48,10 +48,10 @@ namespace ItemsSetting
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menu更新 });
             this.menu更新.Text = "更新";
             this.menu更新.Click += new System.EventHandler(this.menu更新_Click);
-            this.uiTree商品分类.Name = "uiTree商品分类";
-            this.uiTree商品分类.HideSelection = false;
-            this.uiTree商品分类.Width = 160;
-            this.uiTree商品分类.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.uiTree商品分类_AfterSelect);
+            this.uiTree顾客类型.Name = "uiTree顾客类型";
+            this.uiTree顾客类型.HideSelection = false;
+            this.uiTree顾客类型.Width = 160;
+            this.uiTree顾客类型.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.uiTree顾客类型_AfterSelect);
             this.txt详情.Name = "txt详情";
             this.txt详情.Multiline = true;
             this.txt详情.ReadOnly = true;
@@ -98,12 +98,12 @@ namespace ItemsSetting
             this.pnl工具.AutoSize = true;
             this.pnl工具.Controls.AddRange(new System.Windows.Forms.Control[] { this.btn刷新搜索2, this.txt连动, this.btn连动, this.btn导出, this.btn添加, this.lbl合计 });
             this.ClientSize = new System.Drawing.Size(900, 560);
-            this.uiTree商品分类.Dock = System.Windows.Forms.DockStyle.Left;
+            this.uiTree顾客类型.Dock = System.Windows.Forms.DockStyle.Left;
             this.dgv明细.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.dgv明细);
             this.Controls.Add(this.lstv头像);
             this.Controls.Add(this.txt详情);
-            this.Controls.Add(this.uiTree商品分类);
+            this.Controls.Add(this.uiTree顾客类型);
             this.Controls.Add(this.pnl工具);
             this.Text = "顾客";
             this.Load += new System.EventHandler(this.Frm_Customer_Load);
@@ -120,7 +120,7 @@ namespace ItemsSetting
         private System.Windows.Forms.ImageList imageList头像;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem menu更新;
-        private System.Windows.Forms.TreeView uiTree商品分类;
+        private System.Windows.Forms.TreeView uiTree顾客类型;
         private System.Windows.Forms.TextBox txt详情;
         private System.Windows.Forms.ListView lstv头像;
         private System.Windows.Forms.DataGridView dgv明细;

@@ -52,7 +52,7 @@ namespace ItemsSetting
             this.menu更新.PerformClick();
         }
 
-        private void uiTree商品分类_AfterSelect(object sender, TreeViewEventArgs e)
+        private void uiTree顾客类型_AfterSelect(object sender, TreeViewEventArgs e)
         {
             refresh_列表和头像_并合计();
         }
@@ -88,7 +88,7 @@ namespace ItemsSetting
         {
             foreach (System.Data.DataRow row in new db_CustomerType().SelectByCond(null).Tables[0].Rows)
             {
-                uiTree商品分类.Nodes.Add(row["类型名称"].ToString()).Tag = row["顾客类型ID"];
+                uiTree顾客类型.Nodes.Add(row["类型名称"].ToString()).Tag = row["顾客类型ID"];
             }
             refresh_列表和头像_并合计();
         }
@@ -98,7 +98,7 @@ namespace ItemsSetting
         /// </summary>
         private void refresh_列表和头像_并合计()
         {
-            _str_顾客类型ID = uiTree商品分类.SelectedNode == null ? "" : uiTree商品分类.SelectedNode.Tag.ToString();
+            _str_顾客类型ID = uiTree顾客类型.SelectedNode == null ? "" : uiTree顾客类型.SelectedNode.Tag.ToString();
             System.Data.DataTable dt = new db_Customer().Select("SELECT * FROM [Customer] WHERE ([顾客名称] LIKE @p0 OR [联系电话] LIKE @p0 OR [条码] LIKE @p0)"
                 + (_str_顾客类型ID == "" ? "" : " AND [顾客类型ID] = @p1"), "%" + _str_连动 + "%", _str_顾客类型ID).Tables[0];
             dgv明细.DataSource = dt;

@@ -39,7 +39,7 @@ namespace ItemsSetting
             this.dgv明细xls.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.dgv明细xls);
             this.Text = "Excel 导入顾客资料";
-            this.Shown += new System.EventHandler(this.Form_Shown);
+            this.Shown += new System.EventHandler(this.Frm_LoadExcel_顾客资料_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -27,7 +27,7 @@ namespace ItemsSetting
          
        
        
-        private void Form_Shown(object sender, EventArgs e)
+        private void Frm_LoadExcel_顾客资料_Shown(object sender, EventArgs e)
         {
             // Turning off column auto-generation keeps only the designer-defined columns when a
             // data source is bound.

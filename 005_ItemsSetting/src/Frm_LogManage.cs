@@ -14,10 +14,6 @@ namespace ItemsSetting
     /// </summary>
     public partial class Frm_LogManage : Frame.FrmBaseFrame
     {
-        /// <summary>
-        /// Log management form. The connection string starts empty and _is_Load is true during
-        /// construction.
-        /// </summary>
         /// <summary>连接字符串</summary>
         private string strCon;
         /// <summary>是否在加载中</summary>
@@ -25,6 +21,10 @@ namespace ItemsSetting
         /// <summary>日期改变后是否自动查询</summary>
         public bool blnAutoSearch;
 
+        /// <summary>
+        /// Log management form. The connection string starts empty and _is_Load is true during
+        /// construction.
+        /// </summary>
         public Frm_LogManage()
         {
             

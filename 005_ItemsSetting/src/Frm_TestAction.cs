@@ -11,15 +11,15 @@ namespace ItemsSetting
 {
     public partial class Frm_TestAction : Frame.FrmBaseFrame
     {
-        /// <summary>
-        /// The static constructor runs once per process, so Sql_Log with an initial capacity of 51
-        /// is shared by every instance of this form.
-        /// </summary>
         /// <summary>执行过的 SQL 日志</summary>
         public static ArrayList Sql_Log;
         /// <summary>测试用的数据库连接（锁表用）</summary>
         private System.Data.Common.DbConnection _conn;
 
+        /// <summary>
+        /// The static constructor runs once per process, so Sql_Log with an initial capacity of 51
+        /// is shared by every instance of this form.
+        /// </summary>
         static Frm_TestAction()
         {
             Sql_Log = new ArrayList(51);

@@ -123,7 +123,7 @@ namespace ItemsSetting
 
         #endregion
 
-        #region 批量改价
+        #region 连动查询、连动搜索、条码定位
         private void menu连动查询_Click(object sender, EventArgs e)
         {
             object 类别 = tree连动查询.SelectedNode == null ? -1 : tree连动查询.SelectedNode.Tag;
