@@ -15,7 +15,7 @@ namespace Stock
         {
             // The global key hook for the barcode gun must exist before InitializeComponent,
             // because the form's setup code uses it.
-            postKey = new POSGlobalKey();  //与条码枪相关 下面有相关代码
+            posKey = new POSGlobalKey();  //与条码枪相关 下面有相关代码
 
             InitializeComponent();
         }
@@ -36,7 +36,7 @@ namespace Stock
         #endregion
 
         #region 产生扫描枪注入的键
-        public POSGlobalKey postKey;
+        public POSGlobalKey posKey;
         #endregion
 
         /// <summary>选中的顾客ID，0 为没有选顾客</summary>
@@ -45,7 +45,7 @@ namespace Stock
         /// <summary>条码枪的按键：快速连续的按键以回车结束时，把该条码的商品加入</summary>
         private void Frm_LibPOS_KeyPress(object sender, KeyPressEventArgs e)
         {
-            string code = postKey.按键(e.KeyChar, DateTime.Now);
+            string code = posKey.按键(e.KeyChar, DateTime.Now);
             if (code != null)
             {
                 Add_条码商品(code);
